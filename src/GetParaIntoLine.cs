@@ -1,0 +1,59 @@
+using System;
+
+namespace Typing_Master
+{
+    class GetParaIntoLine
+    {
+        public string GetStringIntoLines(string con)
+        {
+            string StrFinal=string.Empty ;
+            System.Text.RegularExpressions.RegexOptions options = ((System.Text.RegularExpressions.RegexOptions)(System.Text.RegularExpressions.RegexOptions.None));
+            System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"[ ]{2,}", options);
+            con = reg.Replace((con.Trim()), " ");
+            // Tabs are deleted, not turned into spaces, so words separated only by a tab join up.
+            con = System.Text.RegularExpressions.Regex.Replace(con, @"\t|\r","");
+            con = System.Text.RegularExpressions.Regex.Replace(con, @"\n"," ");
+
+            string[] arrcon = con.Split(' ');
+            
+            
+            for (int i = 0; i < arrcon.Length; i++)
+			{
+                if ((!(arrcon[i]==" "))&&(!(arrcon[i]==""))&&(!(arrcon[i]==string.Empty))&&(arrcon[i]!=null))
+			    {
+                    StrFinal = StrFinal + arrcon[i] + " ";
+                    // The break goes by the index in the split array, not by words kept, so lines
+                    // break after entries 14, 28, and so on: 15 words first, then 14 each. Empty
+                    // entries left by the cleanup make lines shorter.
+                    if ((i % 14 == 0) && (i != 0))
+                    {
+                        StrFinal =StrFinal.Trim() + "\n";
+                    }
+			    }
+			}
+                   
+            return StrFinal.Trim() ;
+        }
+        public string ForLDC(string str)
+        {
+            System.Text.RegularExpressions.RegexOptions options = ((System.Text.RegularExpressions.RegexOptions)(System.Text.RegularExpressions.RegexOptions.None));
+            System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"[ ]{2,}", options);
+            str = reg.Replace((str.Trim(' ')).TrimEnd(), " ");
+           
+          string strFinal=string.Empty ;
+          string[] arrstr = str.Split('\n');
+          foreach (var item in arrstr)
+          {
+              if ((!(item == " ")) && (!(item == "")) && (!(item == string.Empty)) && (item != null))
+              {
+                  // TrimEnd() also strips a trailing '\r'. Every kept line, including the last,
+                  // ends with " \n".
+                  strFinal = strFinal + item.Trim(' ').TrimEnd() + " \n";
+           }
+          }
+            return strFinal;
+            
+        }
+
+    }
+}

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Forms;
-using CS_Library;
 
 
 namespace Typing_Master

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Typing_Master.Properties;
-using Typing_Master.tekLib;
 using Microsoft.Win32;
 using System.Diagnostics;
 using System.Net.NetworkInformation;

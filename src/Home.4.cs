@@ -10,7 +10,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Threading;
 using System.Drawing.Text;
-using Velvifen_Typing.Classes;
 using System.Management;
 
 namespace Typing_Master

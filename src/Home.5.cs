@@ -9,7 +9,6 @@ using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using Typing_Master.Code;
 using Typing_Master.Properties;
 using Typing_Master.Velvifen_Live;
 using Control = System.Windows.Forms.Control;

@@ -1,0 +1,12 @@
+// PLACEHOLDER: replaced by the real screen.
+using System.Windows.Forms;
+
+namespace Typing_Master.Velvifen_Live
+{
+    public class Progress : Form
+    {
+        public Progress(string examName, string x)
+        {
+        }
+    }
+}

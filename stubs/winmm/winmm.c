@@ -84,8 +84,16 @@ static long wav_length(unsigned char *b, long n)
 static long file_length(const char *path, int *found)
 {
     FILE *f = fopen(path, "rb");
+    char unix_path[1024], *c;
     long n, ms;
     unsigned char *b;
+    if (!f) { /* a Windows path: read its backslashes as slashes, as Mono's MONO_IOMAP does */
+        snprintf(unix_path, sizeof unix_path, "%s", path);
+        for (c = unix_path; *c; c++)
+            if (*c == '\\')
+                *c = '/';
+        f = fopen(unix_path, "rb");
+    }
     *found = f != NULL;
     if (!f)
         return 0;

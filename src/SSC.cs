@@ -7,7 +7,7 @@ using System.Configuration;
 
 namespace Typing_Master
 {
-    public class SSC2 : Form
+    public class SSC : Form
     {
         private System.ComponentModel.IContainer components;
         private Panel panel3;
@@ -70,13 +70,13 @@ namespace Typing_Master
 
         //============ Constructor =================//
         #region   << Constructor >>
-        public SSC2()
+        public SSC()
         {
             InitializeComponent();
         }
         #endregion
 
-        private void SSC2_Load(object sender, EventArgs e)
+        private void SSC_Load(object sender, EventArgs e)
         {
         }
 
@@ -100,7 +100,7 @@ namespace Typing_Master
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SSC2));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SSC));
             this.panel3 = new Panel();
             this.pic_student = new PictureBox();
             this.panel16 = new Panel();
@@ -779,9 +779,9 @@ namespace Typing_Master
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(1362, 742);
             this.Controls.Add(this.panel1);
-            this.Name = "SSC2";
-            this.Text = "SSC2";
-            this.Load += new EventHandler(this.SSC2_Load);
+            this.Name = "SSC";
+            this.Text = "SSC";
+            this.Load += new EventHandler(this.SSC_Load);
             this.panel3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pic_student)).EndInit();
             this.panel8.ResumeLayout(false);

@@ -388,14 +388,8 @@ namespace Typing_Master
                 }
                 string GuToMe8 = "So you are " + qualified2 + " in SSC CGL.";
 
-                if (ForSteno == 3)
-                {
-                    label1.Text = GuToMe1 + Environment.NewLine + GuToMe2 + Environment.NewLine + GuToMe3 + Environment.NewLine + GuToMe4;
-                }
-                else
-                {
-                    label1.Text = GuToMe5 + Environment.NewLine + GuToMe6 + Environment.NewLine + GuToMe7 + Environment.NewLine + GuToMe8;
-                }
+                label1.Text = GuToMe1 + Environment.NewLine + GuToMe2 + Environment.NewLine + GuToMe3 + Environment.NewLine + GuToMe4 + Environment.NewLine
+                    + Environment.NewLine + GuToMe5 + Environment.NewLine + GuToMe6 + Environment.NewLine + GuToMe7 + Environment.NewLine + GuToMe8;
             }
 
             else if (ForSteno == 5)

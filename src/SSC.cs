@@ -4,6 +4,13 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Configuration;
+using System.Data.SqlClient;
+using System.Drawing.Text;
+using System.IO;
+using System.Media;
+using System.Text;
+using Typing_Master.Properties;
+using Typing_Master.Velvifen_Live;
 
 namespace Typing_Master
 {
@@ -24,7 +31,7 @@ namespace Typing_Master
         private Panel mainPanel;
         private Panel bottomPanel;
         private Label label6;
-        private TextBox txt_output;
+        protected TextBox txt_output;
         private Panel panel14;
         private Panel panel13;
         private Panel panel11;
@@ -37,7 +44,7 @@ namespace Typing_Master
         private CheckBox cb_AutoScroll;
         private Button btn_FontDecress;
         private Label lbl_FinalResult;
-        private RichTextBox txt_input;
+        protected RichTextBox txt_input;
         private Panel panel10;
         private Panel panel12;
         private Panel panel17;
@@ -58,7 +65,7 @@ namespace Typing_Master
         private Button btn_grp3;
         private Button btn_grp2;
         private Button btn_grp1;
-        private Label lbl_time;
+        protected Label lbl_time;
         private Label label10;
         private Label label2;
         private Label label1;
@@ -66,18 +73,344 @@ namespace Typing_Master
         /// Created with the components container, so Dispose releases it. Its 1000 ms interval
         /// gives one tick per second.
         /// </summary>
-        private System.Windows.Forms.Timer timer1;
+        protected System.Windows.Forms.Timer timer1;
+
+        protected string _content, _language, _fontName, _examName;
+        protected int _time, _Activate, _online, _examId;
+        int secondsLeft, secondsUsed, group;
+        string[] groups;
+        float fontSize;
+        PrivateFontCollection fonts;
+        ExamScore score;
+        static SoundPlayer click;
 
         //============ Constructor =================//
         #region   << Constructor >>
-        public SSC()
+        /// <summary>
+        /// minutes is a number such as "10 "; "0" (Practice) means no time limit: the clock
+        /// counts up and the typing is checked every second.
+        /// </summary>
+        public SSC(string content, string language, string minutes, string fontName, int activate, int online, int examId, string examName)
         {
             InitializeComponent();
+            _content = content;
+            _language = language;
+            _fontName = fontName;
+            _Activate = activate;
+            _online = online;
+            _examId = examId;
+            _examName = examName;
+            _time = Convert.ToInt32(minutes);
+            secondsLeft = _time * 60;
+            this.Text = examName;
+            label2.Text = "   " + examName;
+            lbl_language.Text = "Language: " + language;
+            if (_time == 0)
+            {
+                label3.Text = "Time Taken :";
+            }
+            lbl_time.Text = TimeText(secondsLeft);
+
+            // The fonts Home uses: Kruti Dev text for "Hindi", Unicode for "Mangal".
+            if (fontName == "Hindi")
+            {
+                fonts = MyFont.Kruti();
+            }
+            else if (fontName == "Mangal")
+            {
+                fonts = MyFont.Mangal();
+            }
+            else
+            {
+                fonts = MyFont.English();
+            }
+            SetFontSize(fontName == "Mangal" ? 13 : 16);
+
+            string name = online == 1 ? Settings.Default.OL_UserName : Settings.Default.StudentName;
+            if (name != null && name.Length > 0)
+            {
+                lbl_name.Text = name;
+            }
+            string img = Settings.Default.StudentImage;
+            if (online != 1 && img != null && img.Length > 0)
+            {
+                try
+                {
+                    pic_student.Image = Image.FromFile(img);
+                }
+                catch { }
+            }
+
+            // Method 1 splits the passage's words into three groups of nearly equal size.
+            string[] words = content.Split(new char[] { ' ', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            groups = new string[3];
+            for (int g = 0; g < 3; g++)
+            {
+                int from = words.Length * g / 3;
+                groups[g] = string.Join(" ", words, from, words.Length * (g + 1) / 3 - from);
+            }
+            ShowGroup(0);
         }
         #endregion
 
+        /// <summary>
+        /// The other exam screens and Practice show the passage as one group.
+        /// </summary>
+        protected void PlainLayout()
+        {
+            rb_method2.Checked = true;
+            rb_method1.Visible = false;
+            rb_method2.Visible = false;
+            pnl_group.Visible = false;
+        }
+
         private void SSC_Load(object sender, EventArgs e)
         {
+            new HindiInput().ToHindiInput(_fontName);
+            this.ActiveControl = txt_output;
+            timer1.Start();
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            secondsUsed++;
+            if (_time == 0)
+            {
+                lbl_time.Text = TimeText(secondsUsed);
+                ShowScore(Score());
+                return;
+            }
+            secondsLeft--;
+            lbl_time.Text = TimeText(secondsLeft);
+            if (secondsLeft <= 0)
+            {
+                Submit();
+            }
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            Submit();
+        }
+
+        /// <summary>
+        /// Ends the test: scores it, shows the result, saves it for an online test and explains
+        /// it in MarksCalculte. Practice only shows the result.
+        /// </summary>
+        void Submit()
+        {
+            timer1.Stop();
+            txt_output.ReadOnly = true;
+            button1.Enabled = false;
+            score = Score();
+            ShowScore(score);
+            if (_time == 0)
+            {
+                return;
+            }
+            if (_online == 1)
+            {
+                SaveResult(score);
+            }
+            MarksCalculte mc = new MarksCalculte(_time, score.Strokes, score.ErrorHits, score.Marks, score.Rule, score.TotalWords, score.WordsTyped, score.WordsRight, _language);
+            mc.ShowDialog();
+        }
+
+        ExamScore Score()
+        {
+            // Exams count speed over their full time, as MarksCalculte does; Practice over the
+            // time taken so far.
+            decimal minutes = _time == 0 ? Math.Max(secondsUsed, 1) / 60m : _time;
+            return ExamScore.Check(_content, txt_output.Text, minutes, _examName, _language);
+        }
+
+        void ShowScore(ExamScore s)
+        {
+            lbl_FinalResult.Text = "Total Strokes : " + s.Strokes + Environment.NewLine
+                + "Error Hits : " + s.ErrorHits + Environment.NewLine
+                + "Net Strokes : " + s.NetStrokes + Environment.NewLine
+                + "Gross Speed : " + s.GrossSpeed.ToString("0.00") + " wpm" + Environment.NewLine
+                + "Net Speed : " + s.NetSpeed.ToString("0.00") + " wpm" + Environment.NewLine
+                + "Accuracy : " + s.Accuracy.ToString("0.00") + " %" + Environment.NewLine
+                + "Error : " + s.ErrorPercent.ToString("0.00") + " %" + Environment.NewLine
+                + "Words Typed : " + s.WordsTyped + ", Right : " + s.WordsRight;
+            if (_time != 0)
+            {
+                lbl_FinalResult.Text += Environment.NewLine + (s.Rule == 0 ? "Marks : " + s.Marks.ToString("0.00") + " / 50"
+                    : s.Rule == 5 ? "Marks : " + s.Marks.ToString("0.00") + " / 25" : "Result : " + s.Verdict);
+            }
+            lbl_FinalResult.Visible = true;
+        }
+
+        /// <summary>
+        /// AllExams reads the row back: SSC CHSL and CGL from SscResult, every other exam from
+        /// Result.
+        /// </summary>
+        void SaveResult(ExamScore s)
+        {
+            try
+            {
+                SqlConnection con = new SqlConnection(VelvifenContext.CS());
+                SqlCommand cmd;
+                if (_examName.Contains("SSC"))
+                {
+                    string column = _examName.Contains("CGL") ? "CGL" : "CHSL";
+                    cmd = new SqlCommand("insert into SscResult (ExamId, StudentId, " + column + ", Error, TypedChar, RightChar, NetSpeed, GrossSpeed) values (@ExamId, @StudentId, @Verdict, @Error, @TypedChar, @RightChar, @NetSpeed, @GrossSpeed)", con);
+                    cmd.Parameters.AddWithValue("@Verdict", s.Verdict);
+                    cmd.Parameters.AddWithValue("@Error", Math.Round(s.ErrorPercent, 2));
+                    cmd.Parameters.AddWithValue("@TypedChar", s.Strokes);
+                    cmd.Parameters.AddWithValue("@RightChar", s.NetStrokes);
+                    cmd.Parameters.AddWithValue("@NetSpeed", Math.Round(s.NetSpeed, 2));
+                    cmd.Parameters.AddWithValue("@GrossSpeed", Math.Round(s.GrossSpeed, 2));
+                }
+                else
+                {
+                    cmd = new SqlCommand("insert into Result (ExamId, StudentId, Net, Gross, Err, Marks, ExamDate) values (@ExamId, @StudentId, @Net, @Gross, @Err, @Marks, @ExamDate)", con);
+                    cmd.Parameters.AddWithValue("@Net", Math.Round(s.NetSpeed, 2));
+                    cmd.Parameters.AddWithValue("@Gross", Math.Round(s.GrossSpeed, 2));
+                    cmd.Parameters.AddWithValue("@Err", Math.Round(s.ErrorPercent, 2));
+                    cmd.Parameters.AddWithValue("@Marks", Math.Round(s.TableMarks, 2));
+                    cmd.Parameters.AddWithValue("@ExamDate", DateTime.Now.ToString("dd-MMM-yyyy"));
+                }
+                cmd.Parameters.AddWithValue("@ExamId", _examId);
+                cmd.Parameters.AddWithValue("@StudentId", Settings.Default.OL_RollNumber);
+                con.Open();
+                cmd.ExecuteNonQuery();
+                con.Close();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Your result is not saved. " + ex.Message);
+            }
+        }
+
+        void ShowGroup(int g)
+        {
+            group = g;
+            txt_input.Text = rb_method1.Checked ? groups[g] : _content;
+            Button[] buttons = { btn_grp1, btn_grp2, btn_grp3 };
+            for (int i = 0; i < 3; i++)
+            {
+                buttons[i].BackColor = i == g ? Color.MediumSlateBlue : Color.White;
+                buttons[i].ForeColor = i == g ? Color.White : Color.Black;
+            }
+        }
+
+        private void btn_grp_Click(object sender, EventArgs e)
+        {
+            ShowGroup(sender == btn_grp1 ? 0 : sender == btn_grp2 ? 1 : 2);
+            txt_output.Focus();
+            txt_output.SelectionStart = txt_output.TextLength;
+        }
+
+        private void rb_method_CheckedChanged(object sender, EventArgs e)
+        {
+            pnl_group.Enabled = rb_method1.Checked;
+            ShowGroup(group);
+        }
+
+        /// <summary>
+        /// Method 1: Enter (typed as a line break) shows the next group, Up the previous one.
+        /// </summary>
+        private void txt_output_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (!rb_method1.Checked)
+            {
+                return;
+            }
+            if (e.KeyCode == Keys.Enter && group < 2)
+            {
+                ShowGroup(group + 1);
+            }
+            else if (e.KeyCode == Keys.Up)
+            {
+                e.SuppressKeyPress = true;
+                if (group > 0)
+                {
+                    ShowGroup(group - 1);
+                }
+            }
+        }
+
+        private void txt_output_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!cb_play.Checked)
+            {
+                return;
+            }
+            try
+            {
+                if (click == null)
+                {
+                    click = new SoundPlayer(new MemoryStream(ClickWave()));
+                }
+                click.Play();
+            }
+            catch { } // no sound device: typing goes on silently
+        }
+
+        /// <summary>
+        /// A 20 ms click: 8 kHz, 8-bit mono PCM in a WAV header, fading out.
+        /// </summary>
+        static byte[] ClickWave()
+        {
+            int n = 160;
+            MemoryStream ms = new MemoryStream();
+            BinaryWriter w = new BinaryWriter(ms);
+            w.Write(Encoding.ASCII.GetBytes("RIFF"));
+            w.Write(36 + n);
+            w.Write(Encoding.ASCII.GetBytes("WAVEfmt "));
+            w.Write(16);
+            w.Write((short)1);
+            w.Write((short)1);
+            w.Write(8000);
+            w.Write(8000);
+            w.Write((short)1);
+            w.Write((short)8);
+            w.Write(Encoding.ASCII.GetBytes("data"));
+            w.Write(n);
+            for (int i = 0; i < n; i++)
+            {
+                w.Write((byte)(128 + (i % 8 < 4 ? 1 : -1) * 100 * (n - i) / n));
+            }
+            return ms.ToArray();
+        }
+
+        void SetFontSize(float size)
+        {
+            fontSize = size;
+            Font font = new Font(fonts.Families[0], size, FontStyle.Regular);
+            try
+            {
+                font.GetHeight();
+            }
+            catch (ArgumentException)
+            {
+                // Mono's libgdiplus cannot measure a privately loaded font; the installed font of
+                // the same family stands in.
+                font = new Font(fonts.Families[0].Name, fontSize, FontStyle.Regular);
+            }
+            txt_input.Font = font;
+            txt_output.Font = font;
+            lbl_FontSize.Text = size.ToString();
+        }
+
+        private void btn_FontIncress_Click(object sender, EventArgs e)
+        {
+            SetFontSize(fontSize + 1);
+        }
+
+        private void btn_FontDecress_Click(object sender, EventArgs e)
+        {
+            if (fontSize > 8)
+            {
+                SetFontSize(fontSize - 1);
+            }
+        }
+
+        static string TimeText(int seconds)
+        {
+            return (seconds / 60).ToString("00") + ":" + (seconds % 60).ToString("00");
         }
 
         protected override void Dispose(bool disposing)
@@ -335,6 +668,8 @@ namespace Typing_Master
             this.txt_output.ShortcutsEnabled = false;
             this.txt_output.Size = new Size(813, 257);
             this.txt_output.TabIndex = 8;
+            this.txt_output.KeyDown += new KeyEventHandler(this.txt_output_KeyDown);
+            this.txt_output.KeyPress += new KeyPressEventHandler(this.txt_output_KeyPress);
             // 
             // panel14
             // 
@@ -439,6 +774,7 @@ namespace Typing_Master
             this.btn_FontIncress.TabIndex = 12;
             this.btn_FontIncress.Text = "A+";
             this.btn_FontIncress.UseVisualStyleBackColor = false;
+            this.btn_FontIncress.Click += new EventHandler(this.btn_FontIncress_Click);
             // 
             // cb_AutoScroll
             // 
@@ -465,11 +801,13 @@ namespace Typing_Master
             this.btn_FontDecress.TabIndex = 13;
             this.btn_FontDecress.Text = "A-";
             this.btn_FontDecress.UseVisualStyleBackColor = false;
+            this.btn_FontDecress.Click += new EventHandler(this.btn_FontDecress_Click);
             // 
             // lbl_FinalResult
             // 
             this.lbl_FinalResult.AutoSize = true;
-            this.lbl_FinalResult.Location = new Point(975, 91);
+            this.lbl_FinalResult.Font = new Font("Microsoft Sans Serif", 10F);
+            this.lbl_FinalResult.Location = new Point(850, 25);
             this.lbl_FinalResult.Name = "lbl_FinalResult";
             this.lbl_FinalResult.Size = new Size(35, 13);
             this.lbl_FinalResult.TabIndex = 9;
@@ -571,6 +909,7 @@ namespace Typing_Master
             this.button1.Tag = "Esc";
             this.button1.Text = "Submit";
             this.button1.UseVisualStyleBackColor = false;
+            this.button1.Click += new EventHandler(this.button1_Click);
             // 
             // label7
             // 
@@ -618,6 +957,7 @@ namespace Typing_Master
             this.rb_method2.TabIndex = 1;
             this.rb_method2.Text = "Method 2 (Passage in a singal Group)";
             this.rb_method2.UseVisualStyleBackColor = true;
+            this.rb_method2.CheckedChanged += new EventHandler(this.rb_method_CheckedChanged);
             // 
             // panel7
             // 
@@ -640,6 +980,7 @@ namespace Typing_Master
             this.rb_method1.TabStop = true;
             this.rb_method1.Text = "Method 1 (Passage divided into 3 Groups)";
             this.rb_method1.UseVisualStyleBackColor = true;
+            this.rb_method1.CheckedChanged += new EventHandler(this.rb_method_CheckedChanged);
             // 
             // panel4
             // 
@@ -691,6 +1032,7 @@ namespace Typing_Master
             this.btn_grp3.Tag = "Esc";
             this.btn_grp3.Text = "Group 3";
             this.btn_grp3.UseVisualStyleBackColor = false;
+            this.btn_grp3.Click += new EventHandler(this.btn_grp_Click);
             // 
             // btn_grp2
             // 
@@ -706,6 +1048,7 @@ namespace Typing_Master
             this.btn_grp2.Tag = "Esc";
             this.btn_grp2.Text = "Group 2";
             this.btn_grp2.UseVisualStyleBackColor = false;
+            this.btn_grp2.Click += new EventHandler(this.btn_grp_Click);
             // 
             // btn_grp1
             // 
@@ -721,6 +1064,7 @@ namespace Typing_Master
             this.btn_grp1.Tag = "Esc";
             this.btn_grp1.Text = "Group 1";
             this.btn_grp1.UseVisualStyleBackColor = false;
+            this.btn_grp1.Click += new EventHandler(this.btn_grp_Click);
             // 
             // lbl_time
             // 
@@ -772,8 +1116,9 @@ namespace Typing_Master
             // timer1
             // 
             this.timer1.Interval = 1000;
+            this.timer1.Tick += new EventHandler(this.timer1_Tick);
             // 
-            // SSC2
+            // SSC
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
@@ -781,6 +1126,7 @@ namespace Typing_Master
             this.Controls.Add(this.panel1);
             this.Name = "SSC";
             this.Text = "SSC";
+            this.WindowState = FormWindowState.Maximized;
             this.Load += new EventHandler(this.SSC_Load);
             this.panel3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pic_student)).EndInit();

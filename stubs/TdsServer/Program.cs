@@ -89,7 +89,7 @@ static class TdsServer
                     packetSize = newSize;
                 }
             }
-            catch (IOException) { }
+            catch (Exception e) { if (!(e is IOException)) Console.Error.WriteLine(e); }
         }
     }
 
@@ -295,6 +295,7 @@ static class TdsServer
         }
         catch (Exception e)
         {
+            Console.Error.WriteLine("error: " + e.Message + " in: " + sql);
             Error(o, e.Message);
             Done(o, done, (ushort)(0x02 | more), 0, 0);
             return;

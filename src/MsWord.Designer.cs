@@ -1,6 +1,6 @@
 namespace Typing_Master
 {
-    partial class Form2
+    partial class MsWord
     {
         /// <summary>
         ///  Required designer variable.
@@ -55,16 +55,16 @@ namespace Typing_Master
 
             
             // 
-            // Form2
+            // MsWord
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(838, 489);
             this.Controls.Add(this.textBox2);
             this.Controls.Add(this.textBox1);
-            this.Name = "Form2";
-            this.Text = "Form2";
-            this.Load += new System.EventHandler(this.Form2_Load);
+            this.Name = "MsWord";
+            this.Text = "MsWord";
+            this.Load += new System.EventHandler(this.MsWord_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -6,16 +6,16 @@ using System.Windows.Forms;
 
 namespace Typing_Master
 {
-    public partial class Form2 : Form
+    public partial class MsWord : Form
     {
         MangalConvert mc = new MangalConvert();
-        public Form2()
+        public MsWord()
         {
             InitializeComponent();
 
         }
 
-        private void Form2_Load(object sender, EventArgs e)
+        private void MsWord_Load(object sender, EventArgs e)
         {
         }
 

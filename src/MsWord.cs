@@ -393,96 +393,24 @@ namespace Typing_Master
         {
             
         #region hindi ascii code
-            // Changing e.KeyChar changes the character the text box inserts after this handler.
-            // Any key not given its own case falls to the default, is marked handled, and inserts
-            // nothing.
-            switch (e.KeyChar)
+            // Backspace deletes as usual. Any other key is converted as a Remington (GAIL) key
+            // and appended at the end; marking it handled keeps the raw key out of the box.
+            if (e.KeyChar == '\b')
             {
-                
-                case 's':
-                    e.KeyChar = 'े';
-                    break;
-                case 'd':
-                    e.KeyChar = 'क';
-                    break;
-                case 'f':
-                    e.KeyChar = 'ि';
-                    break;
-                case 'g':
-                    e.KeyChar = 'ह';
-                    break;
-                case 'h':
-                    e.KeyChar = 'ी';
-                    break;
-                case 'j':
-                    e.KeyChar = 'र';
-                    break;
-                case 'k':
-                    e.KeyChar = 'ा';
-                    break;
-                case 'l':
-                    e.KeyChar = 'स';
-                    break;
-                case ';':
-                    e.KeyChar = 'य';
-                    break;
-                case 'o':
-                    e.KeyChar = 'व';
-                    break;
-                case 'q':
-                case 'w':
-                case 'e':
-                case 'r':
-                case 't':
-                case 'u':
-                case 'i':
-                case 'z':
-                case 'x':
-                case 'c':
-                case 'v':
-                case 'b':
-                case 'n':
-                case 'm':
-                case '<':
-                case ',':
-                case '>':
-                case '.':
-                case '?':
-                case '/':
-                case 'p':
-                case '[':
-                case ']':
-                case 'a':
-                default:
-
-                    e.Handled = true;
-                    break;
-                // Backspace and space have their own cases so they are not suppressed by the
-                // default branch. The value assigned is the same character that was pressed.
-                case '\b':
-                    e.KeyChar = (char)Keys.Back;
-                    break;
-                case ' ':
-                    e.KeyChar = (char)Keys.Space;
-                    break;
-
-                // This key is mapped to the anusvara sign.
-                case (char)7:
-                    e.KeyChar = 'ं';
-                    break;
-
+                return;
             }
+            textBox1.AppendText(mc.ConvertGAIL(e.KeyChar));
+            e.Handled = true;
             #endregion
 
             // Any exception from the rewrites is swallowed. The text keeps whatever was already
-            // assigned, and the key's character is still inserted unless it was suppressed above.
+            // assigned.
             try
             {
                 #region matra
                 #region ---Define the last 4 character---
-                // x is read before the current key's character is inserted. A combination
-                // therefore gets rewritten on the next key press, not on the one that completes
-                // it.
+                // x is read after the key's text is appended, so a combination is rewritten on
+                // the key press that completes it.
                 string x = "";
                 #region ---string define---
                 {
@@ -540,9 +468,8 @@ namespace Typing_Master
             }
 
             #region cursor ka
-            // Setting Text earlier in this handler moves the caret to the start, and the typed
-            // character is inserted only after this handler returns. Moving the caret to the end
-            // here makes that character land after the text instead of before it.
+            // Setting Text earlier in this handler moves the caret to the start, so it is moved
+            // back to the end.
             textBox1.Select(textBox1.Text.Length, 0);
             textBox1.ScrollToCaret();
             #endregion

@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -40,9 +39,6 @@ namespace Typing_Master.Tests
                 try { using (new TcpClient("127.0.0.1", port)) break; }
                 catch (SocketException) when (i < 150 && !server.HasExited) { Thread.Sleep(100); }
             }
-            // Mono's Save() writes "" for every setting not assigned in the process (the test host
-            // has no settings section): assign each its value so that saves keep them.
-            foreach (SettingsProperty p in Settings.Default.Properties) Settings.Default[p.Name] = Settings.Default[p.Name];
             Settings.Default.CS2 = "127.0.0.1," + port;
             Settings.Default.A1 = "VelvifenDbTypingvelvifen";
         }

@@ -60,7 +60,6 @@ namespace Typing_Master
             // 
             // txt_Key
             // 
-            this.txt_Key.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txt_Key.Location = new System.Drawing.Point(120, 45);
             this.txt_Key.MaxLength = 23;
             this.txt_Key.Name = "txt_Key";

@@ -1,11 +1,11 @@
-// PLACEHOLDER: replaced by the real screen.
-using System.Windows.Forms;
-
 namespace Typing_Master
 {
-    public class Adv : Form
+    /// <summary>
+    /// The start page for a Home opened with Adv = 1: FrontPage's choices, opening Home with Adv = 1.
+    /// </summary>
+    public class Adv : FrontPage
     {
-        public Adv()
+        public Adv() : base(1)
         {
         }
     }

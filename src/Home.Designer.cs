@@ -1089,7 +1089,7 @@ namespace Typing_Master
             this.panel18.Controls.Add(this.rb_right);
             this.panel18.Controls.Add(this.rb_center);
             this.panel18.Controls.Add(this.rb_left);
-            this.panel18.Location = new System.Drawing.Point(35, 52);
+            this.panel18.Location = new System.Drawing.Point(35, 54);
             this.panel18.Name = "panel18";
             this.panel18.Size = new System.Drawing.Size(222, 28);
             this.panel18.TabIndex = 2;
@@ -1128,9 +1128,9 @@ namespace Typing_Master
             // 
             // label31
             // 
-            this.label31.Location = new System.Drawing.Point(35, 18);
+            this.label31.Location = new System.Drawing.Point(35, 17);
             this.label31.Name = "label31";
-            this.label31.Size = new System.Drawing.Size(222, 30);
+            this.label31.Size = new System.Drawing.Size(222, 36);
             this.label31.TabIndex = 1;
             this.label31.Text = "Choose the speed of the dictation.";
             // 
@@ -1300,7 +1300,7 @@ namespace Typing_Master
             this.listBox1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.listBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.listBox1.FormattingEnabled = true;
-            this.listBox1.ItemHeight = 18;
+            this.listBox1.ItemHeight = 20;
             this.listBox1.Location = new System.Drawing.Point(0, 0);
             this.listBox1.Name = "listBox1";
             this.listBox1.Size = new System.Drawing.Size(226, 230);
@@ -1311,9 +1311,9 @@ namespace Typing_Master
             // label3
             // 
             this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label3.Location = new System.Drawing.Point(15, 104);
+            this.label3.Location = new System.Drawing.Point(15, 101);
             this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(226, 16);
+            this.label3.Size = new System.Drawing.Size(226, 20);
             this.label3.TabIndex = 7;
             this.label3.Text = "Paragraphs";
             // 
@@ -1322,9 +1322,9 @@ namespace Typing_Master
             this.btn_download.BackColor = System.Drawing.Color.SteelBlue;
             this.btn_download.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btn_download.ForeColor = System.Drawing.Color.White;
-            this.btn_download.Location = new System.Drawing.Point(250, 76);
+            this.btn_download.Location = new System.Drawing.Point(250, 78);
             this.btn_download.Name = "btn_download";
-            this.btn_download.Size = new System.Drawing.Size(226, 27);
+            this.btn_download.Size = new System.Drawing.Size(226, 26);
             this.btn_download.TabIndex = 6;
             this.btn_download.Text = "Download Dictations";
             this.btn_download.UseVisualStyleBackColor = false;
@@ -1336,9 +1336,9 @@ namespace Typing_Master
             this.button1.BackColor = System.Drawing.Color.SteelBlue;
             this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.button1.ForeColor = System.Drawing.Color.White;
-            this.button1.Location = new System.Drawing.Point(15, 76);
+            this.button1.Location = new System.Drawing.Point(15, 74);
             this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(226, 27);
+            this.button1.Size = new System.Drawing.Size(226, 26);
             this.button1.TabIndex = 5;
             this.button1.Text = "Paste Your Text";
             this.button1.UseVisualStyleBackColor = false;

@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Typing_Master.Tests
+{
+    public class HomeTests
+    {
+        static string Passage(string folder, string file)
+        {
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Paragraphs", folder, file);
+            return File.ReadAllText(path).TrimEnd();
+        }
+
+        static string Passage(string language)
+        {
+            return language == "rb_English" ? Passage("English/Paragraphs", "Paragraph 01.txt") : Passage("Hindi/Without Alt", "Paragraph 01.txt");
+        }
+
+        // A Home that is never shown, with one language and one exam type checked.
+        static Home With(string exam, string language)
+        {
+            var home = new Home(1, 0, 0);
+            TestUi.Get<RadioButton>(home, "rb_English").Checked = language == "rb_English";
+            TestUi.Get<RadioButton>(home, language).Checked = true;
+            TestUi.Get<RadioButton>(home, exam).Checked = true;
+            return home;
+        }
+
+        [Theory]
+        [InlineData("rb_sscLdc", "rb_English", 1890)]
+        [InlineData("rb_kvs", "rb_Hindi", 1750)]
+        public void SetSizeForSsc_RepeatsAShortPassageAndCutsAtTheExamLength(string exam, string language, int size)
+        {
+            string p = Passage(language);
+            Assert.True(p.Length + 100 < size);
+
+            string sized = With(exam, language).SetSizeForSsc(p);
+
+            Assert.Equal(size, sized.Length);
+            Assert.StartsWith(p + " " + p.Substring(0, 20), sized);
+        }
+
+        [Theory]
+        [InlineData("rb_DdcPa", "rb_English", 10, 1100)]
+        [InlineData("rb_HcLdc", "rb_English", 5, 250)]
+        [InlineData("rb_NTPC_Word", "rb_English", 10, 300)]
+        [InlineData("rb_NTPC_Word", "rb_Hindi", 10, 250)]
+        public void SetSizeOfContent_TakesTheExamsWordCount(string exam, string language, int minutes, int words)
+        {
+            string sized = With(exam, language).SetSizeOfContent(Passage(language), minutes);
+
+            Assert.Equal(words, sized.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Length);
+        }
+
+        // Adv is FrontPage with Adv = 1: its online choice opens Home(1, 1, 1) and hides the page.
+        [Fact]
+        public void Adv_OnlineTest_OpensHomeWithAdvAndOnlineSet()
+        {
+            var before = Application.OpenForms.OfType<Home>().ToList();
+            var start = new Adv();
+            start.Show();
+            try
+            {
+                TestUi.CloseDialogs(() => TestUi.Call(start, "btn_online_Click", null, EventArgs.Empty));
+                Home home = Application.OpenForms.OfType<Home>().Except(before).Single();
+
+                Assert.False(start.Visible);
+                Assert.Equal(1, TestUi.Get<int>(home, "_Adv"));
+                Assert.Equal(1, TestUi.Get<int>(home, "_olT"));
+                Assert.Equal(1, TestUi.Get<int>(home, "TypeValue"));
+                home.Dispose();
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+    }
+}

@@ -769,11 +769,11 @@ namespace Typing_Master
         {
             if (rb_english.Checked)
             {
-                txt_input.Font = new Font(MyFont.English().Families[0], 16F);
+                txt_input.Font = MyFont.Create(MyFont.English(), 16F);
             }
             else
             {
-                txt_input.Font = new Font(MyFont.Kruti().Families[0], 16F, FontStyle.Regular);
+                txt_input.Font = MyFont.Create(MyFont.Kruti(), 16F);
             }
 
             // Clears every highlight by giving all text the box's own back color.
@@ -1249,11 +1249,11 @@ namespace Typing_Master
         {
             if (rb_english.Checked)
             {
-                txt_input.Font = new Font(MyFont.English().Families[0], 16F);
+                txt_input.Font = MyFont.Create(MyFont.English(), 16F);
             }
             else
             {
-                txt_input.Font = new Font(MyFont.Kruti().Families[0], 16F, FontStyle.Regular);
+                txt_input.Font = MyFont.Create(MyFont.Kruti(), 16F);
             }
             GetParaIntoLine obj = new GetParaIntoLine();
             txt_input.Text = obj.ForLDC(txt_input.Text);
@@ -1287,7 +1287,7 @@ namespace Typing_Master
 
         private void rb_english_CheckedChanged(object sender, EventArgs e)
         {
-            txt_input.Font = new Font(MyFont.English().Families[0], 16F);
+            txt_input.Font = MyFont.Create(MyFont.English(), 16F);
             txt_find.Font = txt_input.Font;
             txt_Replace.Font = txt_input.Font;
             richTextBox1.Font = txt_input.Font;
@@ -1300,7 +1300,7 @@ namespace Typing_Master
 
         private void rb_hindi_CheckedChanged(object sender, EventArgs e)
         {
-            txt_input.Font = new Font(MyFont.Kruti().Families[0], 16F, FontStyle.Regular);
+            txt_input.Font = MyFont.Create(MyFont.Kruti(), 16F);
             txt_find.Font = txt_input.Font;
             txt_Replace.Font = txt_input.Font;
             richTextBox1.Font = txt_input.Font;

@@ -288,21 +288,21 @@ namespace Typing_Master
                 if (rb_Hindi.Checked)
                 {
                     label26.Text = "Paste your text(Hindi KrutiDev Font)";
-                    txt_Browse.Font = new Font(MyFont.Kruti().Families[0], 16.00f, FontStyle.Regular);
+                    txt_Browse.Font = MyFont.Create(MyFont.Kruti(), 16.00f);
                     ToHindiInputForBrowse("Hindi");
                 }
                 else if (rb_mangal.Checked)
                 {
                     HowToTypeButton();
                     label26.Text = "Paste your text(Hindi Mangal Font)";
-                    txt_Browse.Font = new Font(MyFont.Mangal().Families[0], 13.00f, FontStyle.Regular);
+                    txt_Browse.Font = MyFont.Create(MyFont.Mangal(), 13.00f);
                     ToHindiInputForBrowse("Mangal");
                 }
                 else
                 {
                     label26.Text = "Paste your text(English)";
-                    txt_Browse.Font = new Font(MyFont.English().Families[0], 16.00f, FontStyle.Regular);
-                    txt_Content.Font = new Font(MyFont.English().Families[0], 16.00f, FontStyle.Regular);
+                    txt_Browse.Font = MyFont.Create(MyFont.English(), 16.00f);
+                    txt_Content.Font = MyFont.Create(MyFont.English(), 16.00f);
                     ToHindiInputForBrowse("English");
                 }
             }

@@ -673,10 +673,10 @@ namespace Typing_Master
                             // are 16pt for Kruti and English and 13pt for Mangal.
                             if (!txt_Content.Font.FontFamily.Name.Contains("010"))
                             {
-                                txt_Content.Font = new System.Drawing.Font(MyFont.Kruti().Families[0], 16, FontStyle.Regular);
+                                txt_Content.Font = MyFont.Create(MyFont.Kruti(), 16);
                                 // The whole text is still selected at this point, so SelectionFont
                                 // restyles all of it.
-                                txt_Content.SelectionFont = new Font(MyFont.Kruti().Families[0], 16f, FontStyle.Regular);
+                                txt_Content.SelectionFont = MyFont.Create(MyFont.Kruti(), 16f);
                             }
                         }
 
@@ -684,8 +684,8 @@ namespace Typing_Master
                         {
                             if (!txt_Content.Font.FontFamily.Name.Contains("Mangal"))
                             {
-                                txt_Content.Font = new System.Drawing.Font(MyFont.Mangal().Families[0], 13, FontStyle.Regular);
-                                txt_Content.SelectionFont = new Font(MyFont.Mangal().Families[0], 13f, FontStyle.Regular);
+                                txt_Content.Font = MyFont.Create(MyFont.Mangal(), 13);
+                                txt_Content.SelectionFont = MyFont.Create(MyFont.Mangal(), 13f);
                             }
                         }
 
@@ -693,8 +693,8 @@ namespace Typing_Master
                         {
                             if (!txt_Content.Font.FontFamily.Name.Contains("Cal"))
                             {
-                                txt_Content.Font = new System.Drawing.Font(MyFont.English().Families[0], 16, FontStyle.Regular);
-                                txt_Content.SelectionFont = new Font(MyFont.English().Families[0], 16f, FontStyle.Regular);
+                                txt_Content.Font = MyFont.Create(MyFont.English(), 16);
+                                txt_Content.SelectionFont = MyFont.Create(MyFont.English(), 16f);
                             }
                         }
                     }
@@ -708,7 +708,12 @@ namespace Typing_Master
                 {
                     // Any failure here (missing file, empty name, conversion error) rebinds the
                     // list to the current category and shows no message. In steno mode, Mangal
-                    // counts as Hindi.
+                    // counts as Hindi. Rebinding loads a file again; if that fails too, the
+                    // nested call stops here instead of rebinding without end.
+                    if (AfterLoad == 2)
+                        return;
+                    int afterLoad = AfterLoad;
+                    AfterLoad = 2;
                     listBox1.DataSource = null;
                     if (TypeValue == 2)
                     {
@@ -764,6 +769,7 @@ namespace Typing_Master
                             }
                         }
                     }
+                    AfterLoad = afterLoad;
                 }
             
         }

@@ -554,15 +554,15 @@ namespace Typing_Master
             afterCloseBrowse();
             if (rb_Hindi.Checked)
             {
-                txt_Browse.Font = new Font(MyFont.Kruti().Families[0], 16F, System.Drawing.FontStyle.Regular);
+                txt_Browse.Font = MyFont.Create(MyFont.Kruti(), 16F);
             }
             else if (rb_mangal.Checked)
             {
-                txt_Browse.Font = new Font(MyFont.Mangal().Families[0], 13F, System.Drawing.FontStyle.Regular);
+                txt_Browse.Font = MyFont.Create(MyFont.Mangal(), 13F);
             }
             else
             {
-                txt_Browse.Font = new Font(MyFont.English().Families[0], 16F, System.Drawing.FontStyle.Regular);
+                txt_Browse.Font = MyFont.Create(MyFont.English(), 16F);
             }
         }
 

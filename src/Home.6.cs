@@ -14,17 +14,17 @@ namespace Typing_Master
         #region Variables And Predefine Functions
         public void HindiFont()
         {
-            txt_Content.Font = new System.Drawing.Font(MyFont.Kruti().Families[0], 16F, FontStyle.Regular);
+            txt_Content.Font = MyFont.Create(MyFont.Kruti(), 16F);
 
         }
         public void MangalFont()
         {
-            txt_Content.Font = new Font(MyFont.Mangal().Families[0], 13F, FontStyle.Regular);
+            txt_Content.Font = MyFont.Create(MyFont.Mangal(), 13F);
 
         }
         public void EnglishFont()
         {
-            txt_Content.Font = new Font(MyFont.English().Families[0], 16F);
+            txt_Content.Font = MyFont.Create(MyFont.English(), 16F);
         }
 
         /// <summary>
@@ -787,18 +787,18 @@ namespace Typing_Master
             // is 14 pt here, against 13 pt in MangalFont.
             if (rb_Hindi.Checked)
             {
-                txt_Content.Font = new System.Drawing.Font(MyFont.Kruti().Families[0], 16F, FontStyle.Regular);
-                txt_Browse.Font = new System.Drawing.Font(MyFont.Kruti().Families[0], 16F, FontStyle.Regular);
+                txt_Content.Font = MyFont.Create(MyFont.Kruti(), 16F);
+                txt_Browse.Font = MyFont.Create(MyFont.Kruti(), 16F);
             }
             else if (rb_mangal.Checked)
             {
-                txt_Content.Font = new Font(MyFont.Mangal().Families[0], 14F, FontStyle.Regular);
-                txt_Browse.Font = new Font(MyFont.Mangal().Families[0], 14F, FontStyle.Regular);
+                txt_Content.Font = MyFont.Create(MyFont.Mangal(), 14F);
+                txt_Browse.Font = MyFont.Create(MyFont.Mangal(), 14F);
             }
             else
             {
-                txt_Browse.Font = new Font(MyFont.English().Families[0], 16F, FontStyle.Regular);
-                txt_Content.Font = new Font(MyFont.English().Families[0], 16F, FontStyle.Regular);
+                txt_Browse.Font = MyFont.Create(MyFont.English(), 16F);
+                txt_Content.Font = MyFont.Create(MyFont.English(), 16F);
             }
 
 
@@ -918,20 +918,20 @@ namespace Typing_Master
             if (rb_Hindi.Checked)
             {
                 label26.Text = "Paste your text(Hindi KrutiDev Font)";
-                txt_Browse.Font = new System.Drawing.Font(MyFont.Kruti().Families[0], 16F, FontStyle.Regular);
+                txt_Browse.Font = MyFont.Create(MyFont.Kruti(), 16F);
                 ToHindiInputForBrowse("Hindi");
             }
             else if (rb_mangal.Checked)
             {
                 label26.Text = "Paste your text(Hindi Mangal Font)";
-                txt_Browse.Font = new Font(MyFont.Mangal().Families[0], 13F, FontStyle.Regular);
+                txt_Browse.Font = MyFont.Create(MyFont.Mangal(), 13F);
                 ToHindiInputForBrowse("Mangal");
             }
             else
             {
 
                 label26.Text = "Paste your text(English)";
-                txt_Browse.Font = new Font(MyFont.English().Families[0], 16F, FontStyle.Regular);
+                txt_Browse.Font = MyFont.Create(MyFont.English(), 16F);
                 ToHindiInputForBrowse("English");
             }
         }

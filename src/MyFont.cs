@@ -45,5 +45,23 @@ namespace Typing_Master
             pfr1.AddFontFile(fileName);
             return pfr1;
         }
+
+        /// <summary>
+        /// A font of the collection's family. Mono's libgdiplus can't measure a font loaded into a
+        /// private collection (it throws FontFamilyNotFound); there the installed font of the same
+        /// family name stands in.
+        /// </summary>
+        public static System.Drawing.Font Create(PrivateFontCollection fonts, float size)
+        {
+            try
+            {
+                fonts.Families[0].GetEmHeight(System.Drawing.FontStyle.Regular);
+                return new System.Drawing.Font(fonts.Families[0], size, System.Drawing.FontStyle.Regular);
+            }
+            catch (System.ArgumentException)
+            {
+                return new System.Drawing.Font(fonts.Families[0].Name, size, System.Drawing.FontStyle.Regular);
+            }
+        }
     }
 }

@@ -55,6 +55,29 @@ namespace Typing_Master.Tests
             Assert.Equal(words, sized.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Length);
         }
 
+        // Home_Load lists the passage folders next to the exe and shows the first passage.
+        [Fact]
+        public void HomeLoad_FillsTheListFromTheParagraphFolders()
+        {
+            TestUi.RunFromProgramFolder();
+            string language = Properties.Settings.Default.Language;
+            Properties.Settings.Default.Language = "";
+            var home = new Home(1, 0, 0);
+            try
+            {
+                TestUi.CloseDialogs(() => TestUi.Call(home, "Home_Load", null, EventArgs.Empty));
+
+                var list = TestUi.Get<ListBox>(home, "listBox1");
+                Assert.Equal(new[] { "Paragraph 01.txt", "Paragraph 02.txt" }, list.Items.Cast<string>());
+                Assert.StartsWith(Passage("English/Paragraphs", "Paragraph 01.txt").Substring(0, 40), TestUi.Get<RichTextBox>(home, "txt_Content").Text);
+            }
+            finally
+            {
+                home.Dispose();
+                Properties.Settings.Default.Language = language;
+            }
+        }
+
         // Adv is FrontPage with Adv = 1: its online choice opens Home(1, 1, 1) and hides the page.
         [Fact]
         public void Adv_OnlineTest_OpensHomeWithAdvAndOnlineSet()

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,6 +17,18 @@ namespace Typing_Master.Tests
     static class TestUi
     {
         const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        [DllImport("__Internal")]
+        static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+        /// <summary>
+        /// Makes Application.StartupPath (Mono takes it from argv[0]) the test's bin folder, where
+        /// Typing_Master.exe and its runtime folders and fonts are copied, as when the program runs.
+        /// </summary>
+        public static void RunFromProgramFolder()
+        {
+            mono_runtime_set_main_args(1, new[] { System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Typing_Master.exe") });
+        }
 
         public static T Get<T>(object target, string name)
         {

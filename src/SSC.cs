@@ -268,7 +268,8 @@ namespace Typing_Master
                     cmd = new SqlCommand("insert into Result (ExamId, StudentId, Net, Gross, Err, Marks, ExamDate) values (@ExamId, @StudentId, @Net, @Gross, @Err, @Marks, @ExamDate)", con);
                     cmd.Parameters.AddWithValue("@Net", Math.Round(s.NetSpeed, 2));
                     cmd.Parameters.AddWithValue("@Gross", Math.Round(s.GrossSpeed, 2));
-                    cmd.Parameters.AddWithValue("@Err", Math.Round(s.ErrorPercent, 2));
+                    // Err holds the accuracy, as GenrateNumbers stores it.
+                    cmd.Parameters.AddWithValue("@Err", Math.Round(s.Accuracy, 2));
                     cmd.Parameters.AddWithValue("@Marks", Math.Round(s.TableMarks, 2));
                     cmd.Parameters.AddWithValue("@ExamDate", DateTime.Now.ToString("dd-MMM-yyyy"));
                 }
@@ -379,17 +380,7 @@ namespace Typing_Master
         void SetFontSize(float size)
         {
             fontSize = size;
-            Font font = new Font(fonts.Families[0], size, FontStyle.Regular);
-            try
-            {
-                font.GetHeight();
-            }
-            catch (ArgumentException)
-            {
-                // Mono's libgdiplus cannot measure a privately loaded font; the installed font of
-                // the same family stands in.
-                font = new Font(fonts.Families[0].Name, fontSize, FontStyle.Regular);
-            }
+            Font font = MyFont.Create(fonts, size);
             txt_input.Font = font;
             txt_output.Font = font;
             lbl_FontSize.Text = size.ToString();

@@ -1,14 +1,21 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Typing_Master.Properties;
+using Typing_Master.Velvifen_Live;
 using Xunit;
 
 namespace Typing_Master.Tests
 {
     public class ExamTests
     {
+        public ExamTests()
+        {
+            TestUi.RunFromProgramFolder();
+        }
+
         // As Home passes it: lines ending in " \n". 13 words; Method 1 groups of 4, 4 and 5.
         const string Passage = "The quick brown fox jumps over the lazy dog \nnear the river bank.";
         // One wrong word ("teh" for "the", 4 error hits); 10 words, 49 strokes.
@@ -167,6 +174,43 @@ namespace Typing_Master.Tests
             string text = TestUi.Get<Label>(m, "label1").Text;
             Assert.Contains("So you are Qualified in SSC CHSL.", text);
             Assert.Contains("So you are Not-Qualified in SSC CGL.", text);
+        }
+    }
+
+    [Collection("sql")]
+    public class ExamSaveTests
+    {
+        public ExamSaveTests(SqlStandIn sql)
+        {
+            TestUi.RunFromProgramFolder();
+        }
+
+        // Saves an online test for student 4, who has none of these rows, and reads the row back.
+        static object SaveAndRead(SSC screen, string sql)
+        {
+            TestUi.Get<TextBox>(screen, "txt_output").Text = "The quick brown fox jumps over teh lazy dog\r\nnear";
+            Assert.DoesNotContain(TestUi.CloseDialogs(() => TestUi.Call(screen, "button1_Click", null, EventArgs.Empty)), t => t.Contains("not saved"));
+            using (var cn = new SqlConnection(VelvifenContext.CS()))
+            {
+                cn.Open();
+                return new SqlCommand(sql + " and StudentId = 4", cn).ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void OnlineResultsAreSavedWhereAllExamsReadsThem()
+        {
+            string roll = Settings.Default.OL_RollNumber;
+            Settings.Default.OL_RollNumber = "4";
+            try
+            {
+                const string passage = "The quick brown fox jumps over the lazy dog \nnear the river bank.";
+                Assert.Equal("Not Qualified", SaveAndRead(new SSC(passage, "English", "10", "English", 1, 1, 3, "SSC CHSL"), "select CHSL from SscResult where ExamId = 3"));
+                Assert.Equal(0, Convert.ToInt32(SaveAndRead(new SSC(passage, "English", "10", "English", 1, 1, 8, "KVS"), "select Marks from Result where ExamId = 8")));
+                // 45 net strokes in 10 min: DPH 270, 0.675 of 50, kept as 0.34 of 25.
+                Assert.Equal(0.34, SaveAndRead(new MostExams(passage, "Hindi", "10", "Hindi", 1, "RSSB LDC", 1, 5), "select Marks from Result where ExamId = 5"));
+            }
+            finally { Settings.Default.OL_RollNumber = roll; }
         }
     }
 }

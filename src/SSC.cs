@@ -1117,6 +1117,7 @@ namespace Typing_Master
             this.Controls.Add(this.panel1);
             this.Name = "SSC";
             this.Text = "SSC";
+            this.StartPosition = FormStartPosition.Manual;
             this.WindowState = FormWindowState.Maximized;
             this.Load += new EventHandler(this.SSC_Load);
             this.panel3.ResumeLayout(false);

@@ -666,6 +666,7 @@ namespace Typing_Master.Velvifen_Live
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "AllExams";
             this.Text = "AllExams";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.AllExams_FormClosing);
             this.Load += new System.EventHandler(this.AllExams_Load);

@@ -35,7 +35,6 @@ namespace Typing_Master
         {
             this.label1 = new System.Windows.Forms.Label();
             this.clb_dictations = new System.Windows.Forms.CheckedListBox();
-            this.cb_replace = new System.Windows.Forms.CheckBox();
             this.progressBar1 = new System.Windows.Forms.ProgressBar();
             this.label19 = new System.Windows.Forms.Label();
             this.btn_download = new System.Windows.Forms.Button();
@@ -58,37 +57,27 @@ namespace Typing_Master
             this.clb_dictations.Size = new System.Drawing.Size(380, 220);
             this.clb_dictations.TabIndex = 1;
             // 
-            // cb_replace
-            // 
-            this.cb_replace.AutoSize = true;
-            this.cb_replace.Location = new System.Drawing.Point(15, 266);
-            this.cb_replace.Name = "cb_replace";
-            this.cb_replace.Size = new System.Drawing.Size(230, 21);
-            this.cb_replace.TabIndex = 2;
-            this.cb_replace.Text = "Replace files already downloaded";
-            this.cb_replace.UseVisualStyleBackColor = true;
-            // 
             // progressBar1
             // 
-            this.progressBar1.Location = new System.Drawing.Point(15, 296);
+            this.progressBar1.Location = new System.Drawing.Point(15, 266);
             this.progressBar1.Name = "progressBar1";
             this.progressBar1.Size = new System.Drawing.Size(380, 23);
-            this.progressBar1.TabIndex = 3;
+            this.progressBar1.TabIndex = 2;
             // 
             // label19
             // 
             this.label19.AutoSize = true;
-            this.label19.Location = new System.Drawing.Point(12, 326);
+            this.label19.Location = new System.Drawing.Point(12, 296);
             this.label19.Name = "label19";
             this.label19.Size = new System.Drawing.Size(0, 17);
-            this.label19.TabIndex = 4;
+            this.label19.TabIndex = 3;
             // 
             // btn_download
             // 
-            this.btn_download.Location = new System.Drawing.Point(295, 350);
+            this.btn_download.Location = new System.Drawing.Point(295, 320);
             this.btn_download.Name = "btn_download";
             this.btn_download.Size = new System.Drawing.Size(100, 30);
-            this.btn_download.TabIndex = 5;
+            this.btn_download.TabIndex = 4;
             this.btn_download.Text = "Download";
             this.btn_download.UseVisualStyleBackColor = true;
             this.btn_download.Click += new System.EventHandler(this.btn_download_Click);
@@ -97,10 +86,9 @@ namespace Typing_Master
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(410, 392);
+            this.ClientSize = new System.Drawing.Size(410, 362);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.clb_dictations);
-            this.Controls.Add(this.cb_replace);
             this.Controls.Add(this.progressBar1);
             this.Controls.Add(this.label19);
             this.Controls.Add(this.btn_download);
@@ -118,7 +106,6 @@ namespace Typing_Master
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.CheckedListBox clb_dictations;
-        private System.Windows.Forms.CheckBox cb_replace;
         private System.Windows.Forms.ProgressBar progressBar1;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.Button btn_download;
@@ -163,14 +150,15 @@ namespace Typing_Master
                 Directory.CreateDirectory(_folder);
             }
             // A file already there (more than 10 bytes, Home's test) is kept unless "replace" is
-            // checked.
+            // checked on Home's download panel.
             Home home = Application.OpenForms.OfType<Home>().First();
+            bool replace = ((CheckBox)home.Controls.Find("cb_replace", true)[0]).Checked;
             _files.Clear();
             foreach (string ExName in clb_dictations.CheckedItems)
             {
                 foreach (string Ex in new[] { ExName + ".txt", ExName + ".mp3" })
                 {
-                    if (cb_replace.Checked || home.DownloadOrNot(_folder, Ex) == 1)
+                    if (replace || home.DownloadOrNot(_folder, Ex) == 1)
                         _files.Add(Ex);
                 }
             }
@@ -183,7 +171,6 @@ namespace Typing_Master
             {
                 btn_download.Enabled = false;
                 clb_dictations.Enabled = false;
-                cb_replace.Enabled = false;
                 _done = 0;
                 client = new System.Net.WebClient();
                 client.Headers.Add("user-agent", "Only a test!");

@@ -183,7 +183,7 @@ namespace Typing_Master.Velvifen_Live
         {
             this.Text = "Velvifen Typing Software: V:" + Typing_Master.Properties.Settings.Default.Version;
             profile_menu.Visible = false;
-            if (Properties.Settings.Default.colorName != " " || Properties.Settings.Default.colorName != null)
+            if (Properties.Settings.Default.colorName != " " && Properties.Settings.Default.colorName != null)
             {
                 string str = Typing_Master.Properties.Settings.Default.colorName;
                 this.BackColor = Color.FromName(str);
@@ -1998,9 +1998,9 @@ namespace Typing_Master.Velvifen_Live
                     {
                         string filePath = AppDomain.CurrentDomain.BaseDirectory + "conv.htm";
                         webBrowser1.Navigate(AppDomain.CurrentDomain.BaseDirectory + "conv.htm");
-                        KrutitoUnicode(strInput, _lang);
+                        countKruti++;
+                        return KrutitoUnicode(strInput, _lang);
                     }
-                    countKruti++;
                 }
 
                 return strUniText.Replace("ाॅ", "ॉ").Replace("आॅ", "ऑ").Replace("ः", ":");

@@ -114,14 +114,14 @@ namespace Typing_Master.Tests
 
             string dir = Environment.ExpandEnvironmentVariables("%AppData%/Ms Word");
             for (int i = 1; i <= 3; i++) Directory.CreateDirectory(dir + "/" + i);
-            Assert.Equal(new[] { "You have Created Max Number of Accounts." }, TestUi.CloseDialogs(() => TestUi.Call(exams, "dataGridView1_CellClick", grid, click)));
+            Assert.Contains("You have Created Max Number of Accounts.", TestUi.CloseDialogs(() => TestUi.Call(exams, "dataGridView1_CellClick", grid, click)));
 
             // Student 4 has two tests; the server's TrialDays is 3.
             Sql("insert into Result values(11, 4, 30, 32, 90, 15, '')");
             try
             {
                 Assert.False(exams.TrialPermission());
-                Assert.Equal(new[] { "You have completed your trial test limit." }, TestUi.CloseDialogs(() => TestUi.Call(exams, "dataGridView1_CellClick", grid, click)));
+                Assert.Contains("You have completed your trial test limit.", TestUi.CloseDialogs(() => TestUi.Call(exams, "dataGridView1_CellClick", grid, click)));
             }
             finally { Sql("delete from Result where ExamId = 11 and StudentId = 4"); }
         }

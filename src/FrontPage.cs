@@ -51,7 +51,8 @@ namespace Typing_Master
         private void FrontPage_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Home hides this page rather than closing it, so closing it here means leaving.
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         protected override void Dispose(bool disposing)

@@ -1160,7 +1160,9 @@ namespace Typing_Master
             try
             {
                 // Closing Home ends the whole application, including forms hidden elsewhere.
-                Application.Exit();
+                // Mono's Application.Exit raises FormClosing again; once exiting, don't recurse.
+                if (e.CloseReason != CloseReason.ApplicationExitCall)
+                    Application.Exit();
             }
             catch { }
         }

@@ -270,7 +270,7 @@ namespace Typing_Master
                     cmd.Parameters.AddWithValue("@Gross", Math.Round(s.GrossSpeed, 2));
                     // Err holds the accuracy, as GenrateNumbers stores it.
                     cmd.Parameters.AddWithValue("@Err", Math.Round(s.Accuracy, 2));
-                    cmd.Parameters.AddWithValue("@Marks", Math.Round(s.TableMarks, 2));
+                    cmd.Parameters.AddWithValue("@Marks", s.TableMarks);
                     cmd.Parameters.AddWithValue("@ExamDate", DateTime.Now.ToString("dd-MMM-yyyy"));
                 }
                 cmd.Parameters.AddWithValue("@ExamId", _examId);

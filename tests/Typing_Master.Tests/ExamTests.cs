@@ -207,8 +207,8 @@ namespace Typing_Master.Tests
                 const string passage = "The quick brown fox jumps over the lazy dog \nnear the river bank.";
                 Assert.Equal("Not Qualified", SaveAndRead(new SSC(passage, "English", "10", "English", 1, 1, 3, "SSC CHSL"), "select CHSL from SscResult where ExamId = 3"));
                 Assert.Equal(0, Convert.ToInt32(SaveAndRead(new SSC(passage, "English", "10", "English", 1, 1, 8, "KVS"), "select Marks from Result where ExamId = 8")));
-                // 45 net strokes in 10 min: DPH 270, 0.675 of 50, kept as 0.34 of 25.
-                Assert.Equal(0.34, SaveAndRead(new MostExams(passage, "Hindi", "10", "Hindi", 1, "RSSB LDC", 1, 5), "select Marks from Result where ExamId = 5"));
+                // 45 net strokes in 10 min: DPH 270, 0.675 of 50, kept as 0.3375 of 25.
+                Assert.Equal(0.3375, SaveAndRead(new MostExams(passage, "Hindi", "10", "Hindi", 1, "RSSB LDC", 1, 5), "select Marks from Result where ExamId = 5"));
             }
             finally { Settings.Default.OL_RollNumber = roll; }
         }

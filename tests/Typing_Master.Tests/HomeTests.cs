@@ -78,18 +78,26 @@ namespace Typing_Master.Tests
             }
         }
 
-        // Adv is FrontPage with Adv = 1: its online choice opens Home(1, 1, 1) and hides the page.
+        // Adv is FrontPage with Adv = 1: its online choice opens Home(1, 1, 1), which opens Login,
+        // and hides the page.
         [Fact]
         public void Adv_OnlineTest_OpensHomeWithAdvAndOnlineSet()
         {
+            TestUi.RunFromProgramFolder();
             var before = Application.OpenForms.OfType<Home>().ToList();
             var start = new Adv();
             start.Show();
             try
             {
-                TestUi.CloseDialogs(() => TestUi.Call(start, "btn_online_Click", null, EventArgs.Empty));
+                TestUi.Call(start, "btn_online_Click", null, EventArgs.Empty);
                 Home home = Application.OpenForms.OfType<Home>().Except(before).Single();
+                // Home's load timer clicks its online menu; the Login it opens is closed here.
+                var shown = TestUi.CloseDialogs(() =>
+                {
+                    for (int i = 0; i < 40; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                });
 
+                Assert.Contains(shown, text => text.StartsWith("Velvifen Typing Software: V:"));
                 Assert.False(start.Visible);
                 Assert.Equal(1, TestUi.Get<int>(home, "_Adv"));
                 Assert.Equal(1, TestUi.Get<int>(home, "_olT"));

@@ -1,5 +1,6 @@
 -- Sample data for tries and tests (run after src/Velvifen_Live/Database.sql). Exam dates are
--- today's and yesterday's in India Standard Time as 'dd-MMM-yyyy', computed when loaded.
+-- today's and yesterday's in India Standard Time as 'dd-MMM-yyyy', computed when loaded. TotalWords
+-- holds the passage length in characters for the exams AllExams sizes with SetSizeForSsc.
 
 CREATE TEMP TABLE Day AS
 SELECT strftime('%d-', t) || substr('JanFebMarAprMayJunJulAugSepOctNovDec', strftime('%m', t) * 3 - 2, 3) || strftime('-%Y', t) AS Today,
@@ -17,17 +18,17 @@ INSERT INTO Exercises (id, ExName, Content, ContentLanguage) VALUES
 INSERT INTO Exams (id, ExamDate, StartTime, EndTime, ExamMethod, ExamFor, TotalWords, ExamLanguage, ExamDuration, Content, AltKeys, Active)
 SELECT 1, Today, '00:00', '23:59', 'Paragraph', 'HC LDC', 60, 'English', 10, 1, '', 1 FROM Day UNION ALL
 SELECT 2, Today, '00:00', '23:59', 'Paragraph', 'HC LDC', 40, 'Hindi', 10, 2, 'Without Alt', 1 FROM Day UNION ALL
-SELECT 3, Today, '00:00', '23:59', 'Paragraph', 'SSC CHSL', 70, 'English', 10, 3, '', 1 FROM Day UNION ALL
-SELECT 4, Today, '00:00', '23:59', 'Paragraph', 'SSC CGL', 70, 'English', 15, 3, '', 1 FROM Day UNION ALL
+SELECT 3, Today, '00:00', '23:59', 'Paragraph', 'SSC CHSL', 1890, 'English', 10, 3, '', 1 FROM Day UNION ALL
+SELECT 4, Today, '00:00', '23:59', 'Paragraph', 'SSC CGL', 2400, 'English', 15, 3, '', 1 FROM Day UNION ALL
 SELECT 5, Today, '00:00', '23:59', 'Paragraph', 'RSSB LDC', 40, 'Hindi', 10, 2, 'Moderate Alt', 1 FROM Day UNION ALL
 SELECT 6, Today, '00:00', '23:59', 'Paragraph', 'Steno', 16, 'Hindi', 10, 4, '', 1 FROM Day UNION ALL
 SELECT 7, Today, '00:00', '23:59', 'Paragraph', 'Steno', 22, 'English', 10, 5, '', 1 FROM Day UNION ALL
-SELECT 8, Today, '00:00', '23:59', 'Paragraph', 'KVS', 70, 'English', 10, 3, '', 1 FROM Day UNION ALL
-SELECT 9, Today, '00:00', '23:59', 'Paragraph', 'NTPC New', 70, 'English', 10, 1, '', 1 FROM Day UNION ALL
+SELECT 8, Today, '00:00', '23:59', 'Paragraph', 'KVS', 2000, 'English', 10, 3, '', 1 FROM Day UNION ALL
+SELECT 9, Today, '00:00', '23:59', 'Paragraph', 'NTPC New', 1500, 'English', 10, 1, '', 1 FROM Day UNION ALL
 SELECT 10, Today, '00:00', '23:59', 'Line', 'RSSB IA', 60, 'English', 5, 1, '', 1 FROM Day UNION ALL
 SELECT 11, Today, SoonStart, '23:59', 'Paragraph', 'HC LDC', 60, 'English', 10, 3, '', 1 FROM Day UNION ALL
 SELECT 12, Yesterday, '00:00', '23:59', 'Paragraph', 'HC LDC', 60, 'English', 10, 3, '', 1 FROM Day UNION ALL
-SELECT 13, Yesterday, '00:00', '23:59', 'Paragraph', 'SSC CHSL', 70, 'English', 10, 1, '', 1 FROM Day;
+SELECT 13, Yesterday, '00:00', '23:59', 'Paragraph', 'SSC CHSL', 1890, 'English', 10, 1, '', 1 FROM Day;
 
 INSERT INTO Registration (id, UserName, MachineKey, Activate, OTP) VALUES
 (1, 'Asha Verma', ' __ 1 __ 5.2 __ DD', 1, ''),

@@ -18,16 +18,6 @@ namespace Typing_Master.Tests
     {
         public StenoTests(SqlStandIn sql) { TestUi.RunFromProgramFolder(); }
 
-        // xunit runs a shadow copy of Typing_Master.exe, away from the winmm stand-in beside it:
-        // loading that first lets Mono's lookup by name (libwinmm.so) find it.
-        [DllImport("libdl.so.2")]
-        static extern IntPtr dlopen(string file, int mode);
-
-        static StenoTests()
-        {
-            dlopen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libwinmm.so"), 2);
-        }
-
         // The winmm stand-in the program plays through: the test asks it where the dictation is.
         [DllImport("winmm.dll")]
         static extern int mciSendString(string command, StringBuilder buffer, int bufferSize, IntPtr hwndCallback);

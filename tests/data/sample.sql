@@ -13,7 +13,9 @@ INSERT INTO Exercises (id, ExName, Content, ContentLanguage) VALUES
 (2, '', 'esjk ns''k Hkkjr egku gSA bl ns''k ds yksx esgurh gSaA fdlku [ksrksa esa dke djrs gSa vkSj cPps fo|ky; tkrs gSaA ge lc fgUnh Hkk"kk ls I;kj djrs gSaA le; dk lnqi;ksx djuk pkfg,A ifjJe ls gh lQyrk feyrh gSA', 'Hindi'),
 (3, '', 'Good habits are built one day at a time. A student who reads for half an hour every morning will finish many books in a year. Typing is the same: a few minutes of steady practice each day, with the eyes on the screen and the fingers on the home keys, brings more speed than long hours once a week. Accuracy comes first, and speed follows when the hands learn the way.', 'English'),
 (4, 'Ex-1_80w', 'le; dk lnqi;ksx djuk pkfg,A ifjJe ls gh lQyrk feyrh gSA esjk ns''k Hkkjr egku gSA', 'Hindi'),
-(5, 'Ex-2_100w', 'The meeting of the committee was held on Monday. The members agreed that the new road should be finished before the rains.', 'English');
+(5, 'Ex-2_100w', 'The meeting of the committee was held on Monday. The members agreed that the new road should be finished before the rains.', 'English'),
+(6, 'Ex-3_90w', 'Please keep your desk clean and switch off the lights and fans before you leave the office.', 'English'),
+(7, 'Ex-4_70w', 'ge lc dks le; ij dk;kZy; vkuk pkfg, vkSj viuk dke /;ku ls djuk pkfg,A', 'Hindi');
 
 INSERT INTO Exams (id, ExamDate, StartTime, EndTime, ExamMethod, ExamFor, TotalWords, ExamLanguage, ExamDuration, Content, AltKeys, Active)
 SELECT 1, Today, '00:00', '23:59', 'Paragraph', 'HC LDC', 60, 'English', 10, 1, '', 1 FROM Day UNION ALL

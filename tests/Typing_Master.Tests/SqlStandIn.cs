@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using Typing_Master.Properties;
@@ -28,10 +27,7 @@ namespace Typing_Master.Tests
             var bin = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\'));
             string root = bin.Parent.Parent.Parent.Parent.Parent.FullName;
             string dll = Path.Combine(root, "stubs", "TdsServer", "bin", bin.Parent.Name, "net10.0", "TdsServer.dll");
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = TestUi.FreePort();
             server = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" {1} \"{2}\" \"{3}\" \"{4}\"", dll, port, dbFile,
                 Path.Combine(root, "src", "Velvifen_Live", "Database.sql"), Path.Combine(root, "tests", "data", "sample.sql"))) { UseShellExecute = false });
             for (int i = 0; ; i++)

@@ -30,6 +30,16 @@ namespace Typing_Master.Tests
             mono_runtime_set_main_args(1, new[] { System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Typing_Master.exe") });
         }
 
+        /// <summary>A loopback port nothing listens on, for a server a test starts.</summary>
+        public static int FreePort()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
         public static T Get<T>(object target, string name)
         {
             for (Type t = target.GetType(); t != null; t = t.BaseType)

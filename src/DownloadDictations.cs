@@ -209,6 +209,9 @@ namespace Typing_Master
                 return;
             if (e.Error != null)
             {
+                // WebClient has already made the file: an empty one would be listed as downloaded.
+                // (Mono maps the folder's backslashes only in a full path.)
+                File.Delete(Path.GetFullPath(_folder + _files[_done]));
                 MessageBox.Show("Download Faild. Please Try Again." + Environment.NewLine + _files[_done]);
                 this.Close();
                 return;

@@ -1041,11 +1041,11 @@ namespace Typing_Master.Velvifen_Live
 
                                     if (laguage == "Hindi" || laguage == "Mangal")
                                     {
-                                        downloadSteno = "C:\\Velvifen Typing Software\\Audio\\Steno Hindi\\Online\\";
+                                        downloadSteno = "C:/Velvifen Typing Software/Audio/Steno Hindi/Online/";
                                     }
                                     else
                                     {
-                                        downloadSteno = "C:\\Velvifen Typing Software\\Audio\\Steno English\\Online\\";
+                                        downloadSteno = "C:/Velvifen Typing Software/Audio/Steno English/Online/";
                                     }
                                     if (!Directory.Exists(downloadSteno))
                                     {

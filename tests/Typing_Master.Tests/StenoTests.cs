@@ -8,6 +8,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Typing_Master.Properties;
+using Typing_Master.Velvifen_Live;
 using Xunit;
 
 namespace Typing_Master.Tests
@@ -103,16 +104,16 @@ namespace Typing_Master.Tests
         }
 
         [Fact]
-        public void DownloadingADictationKeepsItsFileAlreadyThereAndFetchesTheMissingOne()
+        public void DownloadedDictationsAreKeptAndFoundByTheOnlineTestAndAFailedOneLeavesNoFile()
         {
             string root = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory).Parent.Parent.Parent.Parent.Parent.FullName;
             string served = Path.Combine(root, "tests", "data", "dictations");
             int port = TestUi.FreePort();
             var server = Process.Start(new ProcessStartInfo("python3", "-m http.server " + port + " --bind 127.0.0.1 --directory \"" + served + "\"") { UseShellExecute = false, RedirectStandardError = true });
             WaitFor(() => { try { using (new TcpClient("127.0.0.1", port)) return true; } catch (SocketException) { return false; } });
-            // The code's C:\ folder is a relative path on Mono, where File.Exists doesn't map its
-            // backslashes: the dialog gets a folder of the test's own.
-            string url = Settings.Default.url, folder = Path.Combine(Path.GetTempPath(), "steno-online") + "/";
+            // AllExams' English Online folder, below the working folder on Mono. Home's own path has
+            // backslashes, which Mono's File.Exists doesn't map: the dialog is given this one.
+            string url = Settings.Default.url, roll = Settings.Default.OL_RollNumber, folder = "C:/Velvifen Typing Software/Audio/Steno English/Online/";
             var home = new Home(2, 0, 0);
             try
             {
@@ -132,11 +133,35 @@ namespace Typing_Master.Tests
                 Assert.Equal(new[] { "Download Completed" }, shown);
                 Assert.Equal("the dictation as downloaded before", File.ReadAllText(folder + "Ex-2_100w.txt"));
                 Assert.Equal(File.ReadAllBytes(Path.Combine(served, "Ex-2_100w.mp3")), File.ReadAllBytes(folder + "Ex-2_100w.mp3"));
+
+                // Online Test > Steno > Start Test on exam 7 (Ex-2_100w) by a trial copy's new student:
+                // the dictation is found, and the steno screen opens unless it is downloaded again.
+                Settings.Default.OL_RollNumber = "5";
+                using (var exams = new AllExams(0, 0, "Steno"))
+                {
+                    exams.MainLoad();
+                    var grid = TestUi.Get<DataGridView>(exams, "dataGridView1");
+                    var click = new DataGridViewCellEventArgs(grid.Columns["Exam"].Index, 1);
+                    shown = TestUi.CloseDialogs(() => { TestUi.Call(exams, "dataGridView1_CellClick", grid, click); TestUi.Call(exams, "timer4_Tick", null, EventArgs.Empty); });
+                }
+                Assert.Equal(new[] { "This dictation already download in your system, Do you want to Re-Download it?", "Steno: Online Test-Ex-2_100w" }, shown);
+
+                // A download that fails leaves no empty file for Home to list.
+                Settings.Default.url = "http://127.0.0.1:" + TestUi.FreePort() + "/";
+                dd = new DownloadDictations("English", 1, 1);
+                TestUi.Set(dd, "_folder", folder);
+                list = TestUi.Get<CheckedListBox>(dd, "clb_dictations");
+                list.SetItemChecked(list.Items.IndexOf("Ex-3_90w"), true);
+                dd.Show();
+                shown = TestUi.CloseDialogs(() => { TestUi.Call(dd, "btn_download_Click", null, EventArgs.Empty); WaitFor(() => dd.IsDisposed); });
+                Assert.Equal(new[] { "Download Faild. Please Try Again." + Environment.NewLine + "Ex-3_90w.txt" }, shown);
+                Assert.False(File.Exists(folder + "Ex-3_90w.txt"));
             }
             finally
             {
                 server.Kill();
                 Settings.Default.url = url;
+                Settings.Default.OL_RollNumber = roll;
                 Settings.Default.Save();
                 home.Dispose();
                 Directory.Delete(folder, true);

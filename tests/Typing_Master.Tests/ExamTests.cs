@@ -93,8 +93,9 @@ namespace Typing_Master.Tests
             var m = new MostExams(Passage, "English", "10", "English", 1, "Steno", 0, 0, 2, "a.mp3", "Ex_80w", 1.125, "True");
             Assert.Equal("MostExams", m.Name);
             Submit(m, Typed);
-            // 25 / 13 words x 9 right words.
+            // 25 / 13 words x 9 right words; accuracy 9 right of 10 typed words, as MarksCalculte explains it.
             Assert.Equal(17.31m, Math.Round(TestUi.Get<ExamScore>(m, "score").Marks, 2));
+            Assert.Contains("Accuracy : 90.00 %", TestUi.Get<Label>(m, "lbl_FinalResult").Text);
         }
 
         [Fact]
@@ -122,6 +123,9 @@ namespace Typing_Master.Tests
             Assert.Equal(new[] { 25, 5, 4 }, check("The quick very brown fox"));  // "very " extra
             Assert.Equal(new[] { 0, 0, 0 }, check(" \r\n"));                     // nothing typed
             Assert.Equal(new[] { 74, 9, 13 }, check(Passage + " and then"));    // past the passage
+            // Home repeats a short passage: an extra word costs its strokes, not a jump into the repeat.
+            var repeat = ExamScore.Check(Passage + " " + Passage, "The quick quick brown fox", 1, "NTPC", "English");
+            Assert.Equal(new[] { 26, 6, 4, 26 }, new[] { repeat.Strokes, repeat.ErrorHits, repeat.WordsRight, repeat.TotalWords });
             var none = ExamScore.Check(Passage, "", 1, "SSC CHSL", "English");
             Assert.Equal(new[] { 0m, 100m, 0m }, new[] { none.Accuracy, none.ErrorPercent, none.TableMarks });
         }

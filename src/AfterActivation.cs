@@ -50,17 +50,16 @@ namespace Typing_Master
         private System.Windows.Forms.Label label1;
 
         /// <summary>
-        /// TypeValue 2 (steno) reads StenoKey, GameValue's method 1; otherwise YourKey. Every
-        /// caller passes 0 and 1 as the last two values; nothing here depends on them.
+        /// In every mode the key is YourKey, GameValue's method 0, as Home checks it. Nothing here
+        /// depends on the three values the callers pass.
         /// </summary>
         public AfterActivation(int TypeValue, int a, int b)
         {
             InitializeComponent();
-            int method = TypeValue == 2 ? 1 : 0;
             FunnyGame f = new FunnyGame();
-            if (f.GameValue(method) == 1)
+            if (f.GameValue(0) == 1)
             {
-                ShowActivation(f, method != 0 ? Properties.Settings.Default.StenoKey : Properties.Settings.Default.YourKey);
+                ShowActivation(f, Properties.Settings.Default.YourKey);
             }
             else
             {

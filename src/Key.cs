@@ -9,11 +9,6 @@ namespace Typing_Master
     /// </summary>
     public class Key : Form
     {
-        /// <summary>
-        /// GameValue's method: 1 (StenoKey) in steno mode, TypeValue 2; otherwise 0 (YourKey).
-        /// </summary>
-        private int _method;
-
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
@@ -101,13 +96,13 @@ namespace Typing_Master
         private System.Windows.Forms.Button btn_Activate;
 
         /// <summary>
-        /// Every caller passes 1 as From; nothing here depends on it.
+        /// Every caller passes 1 as From; nothing here depends on it, nor on TypeValue: in every
+        /// mode the key is GameValue's method 0 (YourKey), the one Home checks and CPUID shows.
         /// </summary>
         public Key(int TypeValue, int From)
         {
             InitializeComponent();
-            _method = TypeValue == 2 ? 1 : 0;
-            txt_CompId.Text = new FunnyGame().LoadGame(_method);
+            txt_CompId.Text = new FunnyGame().LoadGame(0);
         }
 
         private void btn_Activate_Click(object sender, EventArgs e)
@@ -119,11 +114,11 @@ namespace Typing_Master
                 return;
             }
             var s = Properties.Settings.Default;
-            string oldKey = _method != 0 ? s.StenoKey : s.YourKey;
+            string oldKey = s.YourKey;
             // GameValue reads the key from the settings, so it is put there for the check and
             // taken back out if FunnyGame refuses it.
-            if (_method != 0) s.StenoKey = key; else s.YourKey = key;
-            if (new FunnyGame().GameValue(_method) == 1)
+            s.YourKey = key;
+            if (new FunnyGame().GameValue(0) == 1)
             {
                 // ActivationDate is read with DateTime.Parse; LastDigits holds the same day as
                 // (yyMMdd + 235) * 22, which ActivationSetting decodes back to the date.
@@ -137,7 +132,7 @@ namespace Typing_Master
             }
             else
             {
-                if (_method != 0) s.StenoKey = oldKey; else s.YourKey = oldKey;
+                s.YourKey = oldKey;
                 MessageBox.Show("Invalid activation key.");
             }
         }

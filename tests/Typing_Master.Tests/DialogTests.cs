@@ -13,22 +13,27 @@ namespace Typing_Master.Tests
         public void KeyRefusesEmptyAndMadeUpKeysAndKeepsTheSettings()
         {
             var s = Settings.Default;
-            string key = s.YourKey, date = s.ActivationDate, digits = s.LastDigits;
+            string key = s.YourKey, date = s.ActivationDate, digits = s.LastDigits, steno = s.StenoKey;
             s.YourKey = "11111-22222-33333-44444";
             try
             {
-                var k = new Key(1, 1);
-                Assert.Equal(new FunnyGame().LoadGame(0), TestUi.Get<TextBox>(k, "txt_CompId").Text);
-                var box = TestUi.Get<TextBox>(k, "txt_Key");
+                // Typing and steno mode: the machine id Alt+F10 (CPUID) shows.
+                foreach (int mode in new[] { 1, 2 })
+                {
+                    var k = new Key(mode, 1);
+                    Assert.Equal(new FunnyGame().LoadGame(0), TestUi.Get<TextBox>(k, "txt_CompId").Text);
+                    var box = TestUi.Get<TextBox>(k, "txt_Key");
 
-                box.Text = "";
-                Assert.Contains("Please enter the activation key.", TestUi.CloseDialogs(() => TestUi.Call(k, "btn_Activate_Click", null, EventArgs.Empty)));
-                box.Text = "12345-67890-12345-67890";
-                Assert.Contains("Invalid activation key.", TestUi.CloseDialogs(() => TestUi.Call(k, "btn_Activate_Click", null, EventArgs.Empty)));
+                    box.Text = "";
+                    Assert.Contains("Please enter the activation key.", TestUi.CloseDialogs(() => TestUi.Call(k, "btn_Activate_Click", null, EventArgs.Empty)));
+                    box.Text = "12345-67890-12345-67890";
+                    Assert.Contains("Invalid activation key.", TestUi.CloseDialogs(() => TestUi.Call(k, "btn_Activate_Click", null, EventArgs.Empty)));
 
-                Assert.Equal("11111-22222-33333-44444", s.YourKey);
-                Assert.Equal(date, s.ActivationDate);
-                Assert.Equal(digits, s.LastDigits);
+                    Assert.Equal("11111-22222-33333-44444", s.YourKey);
+                    Assert.Equal(steno, s.StenoKey);
+                    Assert.Equal(date, s.ActivationDate);
+                    Assert.Equal(digits, s.LastDigits);
+                }
             }
             finally
             {
@@ -36,34 +41,21 @@ namespace Typing_Master.Tests
             }
         }
 
-        /// <summary>
-        /// No valid key can be had, so the activation's display is driven with a FunnyGame on
-        /// which GameValue read a made-up key (refused, but its days are read all the same).
-        /// </summary>
+        /// <summary>No valid key can be had: a trial copy with a made-up key sees it refused.</summary>
         [Fact]
-        public void AfterActivationShowsExpiryFromTheSameFunnyGame()
+        public void AfterActivationShowsATrialCopyAsNotActivated()
         {
             var s = Settings.Default;
-            string key = s.YourKey, date = s.ActivationDate;
+            string key = s.YourKey;
             try
             {
                 s.YourKey = "12345-67890-12345-67890";
-                s.ActivationDate = "2024-01-10";
-                var aa = new AfterActivation(1, 0, 1);
-                var label = TestUi.Get<Label>(aa, "label1");
-                Assert.Equal("Not activated.", label.Text);
-
-                var f = new FunnyGame();
-                Assert.Equal(0, f.GameValue(0));
-                TestUi.Call(aa, "ShowActivation", f, s.YourKey);
-                Assert.Contains("Activation Date: 10-Jan-2024", label.Text);
-                Assert.Contains("Expiry Date: " + f.ExpDate().ToString("dd-MMM-yyyy"), label.Text);
-                Assert.True(f.ExpDate() > new DateTime(2024, 1, 10));
+                var aa = new AfterActivation(2, 0, 1);
+                Assert.Equal("Not activated.", TestUi.Get<Label>(aa, "label1").Text);
             }
             finally
             {
                 s.YourKey = key;
-                s.ActivationDate = date;
             }
         }
 

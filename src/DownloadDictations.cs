@@ -118,7 +118,7 @@ namespace Typing_Master
         {
             InitializeComponent();
             this.Text = "Download Dictations - " + language;
-            _folder = @"C:\Velvifen Typing Software\Audio\Steno " + language + @"\Online\";
+            _folder = "C:/Velvifen Typing Software/Audio/Steno " + language + "/Online/";
 
             SqlConnection m_dbConnection = new SqlConnection(VelvifenContext.CS());
             string query = "select ExName from Exercises where ExName != '' and ContentLanguage = @lang";
@@ -210,8 +210,7 @@ namespace Typing_Master
             if (e.Error != null)
             {
                 // WebClient has already made the file: an empty one would be listed as downloaded.
-                // (Mono maps the folder's backslashes only in a full path.)
-                File.Delete(Path.GetFullPath(_folder + _files[_done]));
+                File.Delete(_folder + _files[_done]);
                 MessageBox.Show("Download Faild. Please Try Again." + Environment.NewLine + _files[_done]);
                 this.Close();
                 return;

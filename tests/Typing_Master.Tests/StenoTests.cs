@@ -111,8 +111,7 @@ namespace Typing_Master.Tests
             int port = TestUi.FreePort();
             var server = Process.Start(new ProcessStartInfo("python3", "-m http.server " + port + " --bind 127.0.0.1 --directory \"" + served + "\"") { UseShellExecute = false, RedirectStandardError = true });
             WaitFor(() => { try { using (new TcpClient("127.0.0.1", port)) return true; } catch (SocketException) { return false; } });
-            // AllExams' English Online folder, below the working folder on Mono. Home's own path has
-            // backslashes, which Mono's File.Exists doesn't map: the dialog is given this one.
+            // The dialog's and AllExams' English Online folder, below the working folder on Mono.
             string url = Settings.Default.url, roll = Settings.Default.OL_RollNumber, folder = "C:/Velvifen Typing Software/Audio/Steno English/Online/";
             var home = new Home(2, 0, 0);
             try
@@ -123,7 +122,6 @@ namespace Typing_Master.Tests
                 File.WriteAllText(folder + "Ex-2_100w.txt", "the dictation as downloaded before");
 
                 var dd = new DownloadDictations("English", 1, 1);
-                TestUi.Set(dd, "_folder", folder);
                 var list = TestUi.Get<CheckedListBox>(dd, "clb_dictations");
                 Assert.Contains("Ex-2_100w", list.Items.Cast<string>());
                 list.SetItemChecked(list.Items.IndexOf("Ex-2_100w"), true);
@@ -149,7 +147,6 @@ namespace Typing_Master.Tests
                 // A download that fails leaves no empty file for Home to list.
                 Settings.Default.url = "http://127.0.0.1:" + TestUi.FreePort() + "/";
                 dd = new DownloadDictations("English", 1, 1);
-                TestUi.Set(dd, "_folder", folder);
                 list = TestUi.Get<CheckedListBox>(dd, "clb_dictations");
                 list.SetItemChecked(list.Items.IndexOf("Ex-3_90w"), true);
                 dd.Show();

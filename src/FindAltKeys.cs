@@ -28,9 +28,9 @@ namespace Typing_Master
         /// </summary>
         int _CloseCount = 0;
         /// <summary>
-        /// Names of files already shown by Next, joined with no separator.
+        /// Names of files already shown by Find Loop and Next.
         /// </summary>
-        string AlreadySee = "";
+        List<string> AlreadySee = new List<string>();
 
         public FindAltKeys()
         {
@@ -643,10 +643,13 @@ namespace Typing_Master
             Regex regex = new Regex("[ ]{2,}", options); text = regex.Replace(text.Trim(), " ");
             text = Regex.Replace(text, @"\t|\r", "");
 
-            // textBox1 must hold an integer no larger than the cleaned text's length, or
-            // Convert.ToInt32 or Substring throws. The cut is counted after runs of spaces
-            // collapse and tabs and carriage returns are removed.
-            richTextBox1.Text = text.Substring(0, Convert.ToInt32(textBox1.Text));
+            // A textBox1 that holds no whole number changes nothing, and a length past the end
+            // takes the whole text. The cut is counted after runs of spaces collapse and tabs and
+            // carriage returns are removed.
+            int length;
+            if (!int.TryParse(textBox1.Text, out length) || length < 0)
+                return;
+            richTextBox1.Text = text.Substring(0, Math.Min(length, text.Length));
 
             var words = richTextBox1.Text.Trim().Split(new char[] { ' ', '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries);
             label2.Text = words.Length.ToString();
@@ -677,6 +680,7 @@ namespace Typing_Master
             Regex regex = new Regex("[ ]{2,}", options);
             string text = Regex.Replace(txt_input.Text, @"\t|\r", "");
             text = regex.Replace(text.Trim(), " ");
+            txt_input.Text = text;
             // Rescans so the highlights, word count and suspect list reflect the corrected text.
             button1.PerformClick();
         }
@@ -785,6 +789,9 @@ namespace Typing_Master
 
         private void button6_Click(object sender, EventArgs e)
         {
+            // Replace throws on an empty search text.
+            if (txt_find.Text == "")
+                return;
             txt_input.Text = txt_input.Text.Replace(txt_find.Text, txt_Replace.Text);
             Find(txt_input, txt_Replace.Text, Color.Yellow);
         }
@@ -1060,11 +1067,18 @@ namespace Typing_Master
                 }
                 else
                 {
-                    if (radioButton2.Checked && Ex_Index < StenoH_Online.Count)
+                    if (radioButton2.Checked && rb_hindi.Checked && Ex_Index < StenoH_Online.Count)
                     {
                         string openFile = @"D:\Velvifen Online Ex\Hindi\" + StenoH_Online[Ex_Index];
                         var txt = File.ReadAllText(openFile, Encoding.Default);
                         lbl_ExName.Text = StenoH_Online[Ex_Index];
+                        txt_input.Text = txt;
+                    }
+                    else if (radioButton2.Checked && rb_english.Checked && Ex_Index < StenoE_Online.Count)
+                    {
+                        string openFile = @"D:\Velvifen Online Ex\English\" + StenoE_Online[Ex_Index];
+                        var txt = File.ReadAllText(openFile, Encoding.Default);
+                        lbl_ExName.Text = StenoE_Online[Ex_Index];
                         txt_input.Text = txt;
                     }
                 }
@@ -1074,10 +1088,9 @@ namespace Typing_Master
 
         private void button9_Click(object sender, EventArgs e)
         {
-            // There is no upper cap. Past the end of the list nothing loads but the index keeps
-            // growing, and − must step back below Count before a file loads again. The scan below
-            // still runs on whatever text is shown.
-            Ex_Index++;
+            // The index stops at the last file of the current list, so pressing + there reloads it.
+            List<string> list = radioButton1.Checked ? (rb_hindi.Checked ? HindiWithoutAlt : EnglishPara) : (rb_hindi.Checked ? StenoH_Online : StenoE_Online);
+            Ex_Index = Math.Min(Ex_Index + 1, list.Count - 1);
             if (Ex_Index >= 0)
             {
                 if (radioButton1.Checked)
@@ -1108,11 +1121,18 @@ namespace Typing_Master
                 }
                 else
                 {
-                    if (radioButton2.Checked && Ex_Index < StenoH_Online.Count)
+                    if (radioButton2.Checked && rb_hindi.Checked && Ex_Index < StenoH_Online.Count)
                     {
                         string openFile = @"D:\Velvifen Online Ex\Hindi\" + StenoH_Online[Ex_Index];
                         var txt = File.ReadAllText(openFile, Encoding.Default);
                         lbl_ExName.Text = StenoH_Online[Ex_Index];
+                        txt_input.Text = txt;
+                    }
+                    else if (radioButton2.Checked && rb_english.Checked && Ex_Index < StenoE_Online.Count)
+                    {
+                        string openFile = @"D:\Velvifen Online Ex\English\" + StenoE_Online[Ex_Index];
+                        var txt = File.ReadAllText(openFile, Encoding.Default);
+                        lbl_ExName.Text = StenoE_Online[Ex_Index];
                         txt_input.Text = txt;
                     }
                 }
@@ -1139,7 +1159,10 @@ namespace Typing_Master
             }
             else
             {
-                sourcePath = @"D:\Velvifen Online Ex\Hindi\" + name;
+                if (rb_hindi.Checked)
+                    sourcePath = @"D:\Velvifen Online Ex\Hindi\" + name;
+                else
+                    sourcePath = @"D:\Velvifen Online Ex\English\" + name;
             }
 
             // Overwrites the file named by lbl_ExName in the folder picked by the current radio
@@ -1152,22 +1175,20 @@ namespace Typing_Master
 
         private void button12_Click(object sender, EventArgs e)
         {
-            Ex_Index = 0;
+            Ex_Index = -1;
             // An empty search text is contained in every file, so the first file in the list is
             // loaded.
             string FindString = txt_find.Text;
-            // AlreadySee is cleared here, but the file found below is not added to it, so the
-            // first Next can return this same file.
-            AlreadySee = "";
+            // AlreadySee starts again from the file found below, so Next goes on after it.
+            AlreadySee.Clear();
             if (radioButton1.Checked)
             {
                 if (rb_hindi.Checked)
                 {
                     foreach (var item in HindiWithoutAlt)
                     {
-                        // After a hit, Ex_Index equals the hit's list position plus one. A match
-                        // at position 3 leaves 4, so + then loads position 5 and − loads position
-                        // 3 again.
+                        // After a hit, Ex_Index equals the hit's list position, so + and − go on
+                        // from it.
                         Ex_Index++;
                         string openFile = Path.GetDirectoryName(Application.ExecutablePath) + @"\Paragraphs\Hindi\Without Alt\" + item;
                         string otherFile = File.ReadAllText(openFile, Encoding.Default);
@@ -1178,6 +1199,7 @@ namespace Typing_Master
                             // and shows their count.
                             button4.PerformClick();
                             lbl_ExName.Text = item;
+                            AlreadySee.Add(item);
                             break;
                         }
                     }
@@ -1194,6 +1216,7 @@ namespace Typing_Master
                             txt_input.Text = otherFile;
                             button4.PerformClick();
                             lbl_ExName.Text = item;
+                            AlreadySee.Add(item);
                             break;
                         }
                     }
@@ -1213,6 +1236,7 @@ namespace Typing_Master
                             txt_input.Text = otherFile;
                             button4.PerformClick();
                             lbl_ExName.Text = item;
+                            AlreadySee.Add(item);
                             break;
                         }
                     }
@@ -1229,6 +1253,7 @@ namespace Typing_Master
                             txt_input.Text = otherFile;
                             button4.PerformClick();
                             lbl_ExName.Text = item;
+                            AlreadySee.Add(item);
                             break;
                         }
                     }
@@ -1383,7 +1408,7 @@ namespace Typing_Master
 
         private void button19_Click(object sender, EventArgs e)
         {
-            Ex_Index = 0;
+            Ex_Index = -1;
             string FindString = txt_find.Text;
             if (radioButton1.Checked)
             {
@@ -1392,11 +1417,8 @@ namespace Typing_Master
                     foreach (var item in HindiWithoutAlt)
                     {
                         // Ex_Index counts every file passed, skipped ones included, so after a hit
-                        // it is one more than the hit's position in the list.
+                        // it is the hit's position in the list.
                         Ex_Index++;
-                        // AlreadySee is a plain concatenation of names, so this is a substring
-                        // test: once "11.txt" has been shown, "1.txt" also counts as seen and is
-                        // skipped.
                         if (!AlreadySee.Contains(item))
                         {
                             string openFile = Path.GetDirectoryName(Application.ExecutablePath) + @"\Paragraphs\Hindi\Without Alt\" + item;
@@ -1406,7 +1428,7 @@ namespace Typing_Master
                                 txt_input.Text = otherFile;
                                 button4.PerformClick();
                                 lbl_ExName.Text = item;
-                                AlreadySee = AlreadySee + item;
+                                AlreadySee.Add(item);
                                 break;
                             }
                         }
@@ -1426,7 +1448,7 @@ namespace Typing_Master
                                 txt_input.Text = otherFile;
                                 button4.PerformClick();
                                 lbl_ExName.Text = item;
-                                AlreadySee = AlreadySee + item;
+                                AlreadySee.Add(item);
                                 break;
                             }
                         }
@@ -1449,7 +1471,7 @@ namespace Typing_Master
                                 txt_input.Text = otherFile;
                                 button4.PerformClick();
                                 lbl_ExName.Text = item;
-                                AlreadySee = AlreadySee + item;
+                                AlreadySee.Add(item);
                                 break;
                             }
                         }
@@ -1469,7 +1491,7 @@ namespace Typing_Master
                                 txt_input.Text = otherFile;
                                 button4.PerformClick();
                                 lbl_ExName.Text = item;
-                                AlreadySee = AlreadySee + item;
+                                AlreadySee.Add(item);
                                 break;
                             }
                         }

@@ -10,22 +10,22 @@ namespace Typing_Master
             System.Text.RegularExpressions.RegexOptions options = ((System.Text.RegularExpressions.RegexOptions)(System.Text.RegularExpressions.RegexOptions.None));
             System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"[ ]{2,}", options);
             con = reg.Replace((con.Trim()), " ");
-            // Tabs are deleted, not turned into spaces, so words separated only by a tab join up.
-            con = System.Text.RegularExpressions.Regex.Replace(con, @"\t|\r","");
+            // Tabs separate words as spaces do; carriage returns are deleted.
+            con = System.Text.RegularExpressions.Regex.Replace(con, @"\r","").Replace("\t", " ");
             con = System.Text.RegularExpressions.Regex.Replace(con, @"\n"," ");
 
             string[] arrcon = con.Split(' ');
-            
+            int kept = -1;
             
             for (int i = 0; i < arrcon.Length; i++)
 			{
                 if ((!(arrcon[i]==" "))&&(!(arrcon[i]==""))&&(!(arrcon[i]==string.Empty))&&(arrcon[i]!=null))
 			    {
                     StrFinal = StrFinal + arrcon[i] + " ";
-                    // The break goes by the index in the split array, not by words kept, so lines
-                    // break after entries 14, 28, and so on: 15 words first, then 14 each. Empty
-                    // entries left by the cleanup make lines shorter.
-                    if ((i % 14 == 0) && (i != 0))
+                    // The break goes by the words kept, so lines break after words 14, 28, and so
+                    // on, counted from 0: 15 words first, then 14 each.
+                    kept++;
+                    if ((kept % 14 == 0) && (kept != 0))
                     {
                         StrFinal =StrFinal.Trim() + "\n";
                     }

@@ -60,10 +60,11 @@ namespace Typing_Master
                         foreach (InputLanguage lang in InputLanguage.InstalledInputLanguages)
                         {
                             CULTURE_NAME = lang.Culture.EnglishName.ToString();
-                            // Any culture whose English name contains this text is selected.
+                            // The first culture whose English name contains this text is selected.
                             if (CULTURE_NAME.Contains("United States"))
                             {
                                 InputLanguage.CurrentInputLanguage = lang;
+                                break;
                             }
                         }
                     }

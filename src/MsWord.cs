@@ -381,7 +381,7 @@ namespace Typing_Master
                     x = System.Text.RegularExpressions.Regex.Replace(x, "न\u200Dि", "नि\u200D");
                 }
             }
-            textBox1.Text = textBox1.Text.Remove(textBox1.Text.Length - 4, 4).Insert(textBox1.Text.Length - 4, x);
+            textBox1.Text = textBox1.Text.Substring(0, Math.Max(textBox1.Text.Length - 4, 0)) + x;
         }
         #endregion
 

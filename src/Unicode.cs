@@ -358,17 +358,16 @@ namespace Typing_Master
                 }
             }
 
-            // Splices x back over the last 4 characters. With fewer than 4 characters in the box,
-            // Remove throws and the caller's catch leaves the text as appended. The insert index
-            // is read before Remove runs, so it equals the new end.
-            textBox1.Text = textBox1.Text.Remove(textBox1.Text.Length - 4, 4).Insert(textBox1.Text.Length - 4, x);
+            // Splices x back over the last 4 characters, or over the whole text when it is shorter.
+            textBox1.Text = textBox1.Text.Substring(0, Math.Max(textBox1.Text.Length - 4, 0)) + x;
         }
 
 
 
         private void button1_Click(object sender, EventArgs e)
         {
-            mc.ConvertGAIL(textBox2.Text.ToCharArray()[0]);
+            if (textBox2.Text.Length > 0)
+                textBox2.Text = mc.ConvertGAIL(textBox2.Text.ToCharArray()[0]);
         }
 
         private string KrutitoUnicode(String strInput)
@@ -376,7 +375,10 @@ namespace Typing_Master
             String htmlFileName = AppDomain.CurrentDomain.BaseDirectory + "conv.htm";
             // The page must provide inputs with the ids legacy_text, converttounicode and
             // unicode_text. If no unicode_text input is found, the method returns an empty string.
+            // Navigation is asynchronous, so the page is read only once it has loaded.
             webBrowser1.Navigate(AppDomain.CurrentDomain.BaseDirectory + "conv.htm");
+            while (webBrowser1.ReadyState != WebBrowserReadyState.Complete)
+                Application.DoEvents();
             String txt = "";
             HtmlElementCollection Hec = webBrowser1.Document.GetElementsByTagName("input");            
             foreach (HtmlElement item in Hec)

@@ -21,14 +21,23 @@ namespace Typing_Master.Tests
             return box.Text;
         }
 
-        // "fd": i-matra typed before its consonant (at the very start, mended by the next key);
-        // "Hk", "[k": half form + k; "ks": o-matra; "A": danda; Enter: a new line.
+        // "fd": i-matra typed before its consonant (at the very start, so with fewer than four
+        // characters); "Hk", "[k": half form + k; "ks": o-matra; "A": danda; Enter: a new line.
         [Fact]
         public void UnicodePadTurnsRemingtonKeysIntoHindi()
         {
             using (var pad = new Unicode())
             {
-                Assert.Equal("किसान सभी को।\r\nखोज", Type(pad, "fdlku lHkh dksA\r[kkst"));
+                Assert.Equal("कि", Type(pad, "fd"));
+                Assert.Equal("किसान सभी को।\r\nखोज", Type(pad, "lku lHkh dksA\r[kkst"));
+
+                // button1 turns the first key in textBox2 into its Hindi, and does nothing when
+                // the box is empty.
+                var keys = TestUi.Get<TextBox>(pad, "textBox2");
+                TestUi.Call(pad, "button1_Click", null, EventArgs.Empty);
+                keys.Text = "[";
+                TestUi.Call(pad, "button1_Click", null, EventArgs.Empty);
+                Assert.Equal("ख्\u200D", keys.Text);
             }
         }
 
@@ -37,7 +46,8 @@ namespace Typing_Master.Tests
         {
             using (var word = new MsWord())
             {
-                Assert.Equal("किसान सभी को।\r\nखोज", Type(word, "fdlku lHkh dksA\r[kkst"));
+                Assert.Equal("कि", Type(word, "fd"));
+                Assert.Equal("किसान सभी को।\r\nखोज", Type(word, "lku lHkh dksA\r[kkst"));
             }
         }
 

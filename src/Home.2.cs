@@ -488,6 +488,9 @@ namespace Typing_Master
             ConT = regex.Replace(ConT.Trim(), " ");
 
             int sizeIncrment = datasize;
+            // Blank text never grows by doubling, so it is returned as it is.
+            if (ConT == "")
+                return ConT;
             // Cutting needs at least 100 characters beyond the exam length. Otherwise the text is
             // doubled and retried.
             if (ConT.Length >= (datasize + 100))
@@ -531,6 +534,9 @@ namespace Typing_Master
             {
                 datasize = (Convert.ToInt32(txt_words.Text) * 7);
             }
+            // Blank text never grows by doubling, so it is returned as it is.
+            if (ConT == "")
+                return ConT;
             // Below the window size the text is doubled and sized again. Each round doubles the
             // length until the window fits, so short passages repeat.
             if (ConT.Length >= datasize)
@@ -639,6 +645,9 @@ namespace Typing_Master
             // The window is a fixed 3000 characters and 250 words. Line breaks are already spaces,
             // so every token counts as one word.
             int datasize = 3000;
+            // Blank text never grows by doubling, so it is returned as it is.
+            if (ConT == "")
+                return ConT;
             if (ConT.Length >= datasize)
             {
                 ConT = ConT.Substring(0, datasize);
@@ -684,6 +693,9 @@ namespace Typing_Master
             {
                 datasize = 8000;
             }
+            // Blank text never grows by doubling, so it is returned as it is.
+            if (ConT == "")
+                return ConT;
             if (ConT.Length >= datasize)
             {
                 ConT = ConT.Substring(0, datasize);
@@ -751,6 +763,9 @@ namespace Typing_Master
             {
                 datasize = 8000;
             }
+            // Blank text never grows by doubling, so it is returned as it is.
+            if (ConT == "")
+                return ConT;
             if (ConT.Length >= datasize)
             {
                 ConT = ConT.Substring(0, datasize);

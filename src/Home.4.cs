@@ -47,7 +47,8 @@ namespace Typing_Master
 
                 string s = AppDomain.CurrentDomain.BaseDirectory + "conv.htm";
                 // Navigation is asynchronous, and KrutitoUnicode depends on this page having
-                // loaded.
+                // loaded, so a Mangal passage shown before then is shown again once it has.
+                webBrowser2.DocumentCompleted += (s1, e1) => { if (rb_mangal.Checked && listBox1.SelectedItem != null) ShowFile(listBox1.SelectedItem.ToString()); };
                 webBrowser2.Navigate(AppDomain.CurrentDomain.BaseDirectory + "conv.htm");
 
                 // TypeValue 2 is steno mode throughout this form. It hides typing-only fields and
@@ -65,7 +66,7 @@ namespace Typing_Master
                 }
                 button2.Focus();
 
-                if(Properties.Settings.Default.colorName != " " || Properties.Settings.Default.colorName != null)
+                if(!string.IsNullOrWhiteSpace(Properties.Settings.Default.colorName))
 	            {
                     cb_color.SelectedItem = Properties.Settings.Default.colorName;
 	            }

@@ -30,6 +30,8 @@ namespace Typing_Master
                 //Replace Alt Key
                 if (rb_Hindi.Checked)
                     Content = AltKeys.ReplaceKeysForPractice(txt_Content.Text.Trim(' ').TrimEnd());
+                else
+                    Content = txt_Content.Text.Trim(' ').TrimEnd();
                 if (txt_Content.Text.Length < 1500)
                     Content = SetSizeOfContent(AltKeys.ReplaceKeysForPractice(txt_Content.Text.Trim(' ').TrimEnd()), 3);
             }
@@ -711,6 +713,7 @@ namespace Typing_Master
                         Settings.Default.Save();
                     }
                 }
+                m_dbConnection.Close();
             }
             catch
             {
@@ -883,6 +886,7 @@ namespace Typing_Master
             m_dbc.Open();
 
             int cou = (int)cm.ExecuteScalar();
+            m_dbc.Close();
 
             return cou;
         }

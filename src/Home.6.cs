@@ -198,8 +198,7 @@ namespace Typing_Master
         /// Builds a practice passage of about 650 words from any text. Text shorter than 12000
         /// characters is appended to itself with a space, and the method recurses until it reaches
         /// 12000. For example, 5000 characters become 10001, then 20003, and are then cut to 12000.
-        /// The input needs at least one non-space character, because the trim would otherwise leave
-        /// an empty string that never grows.
+        /// Blank input comes back empty.
         /// </summary>
         public string SetSizeOfPunjabHaryanHC(string ConT)
         {
@@ -212,6 +211,9 @@ namespace Typing_Master
             ConT = System.Text.RegularExpressions.Regex.Replace(ConT, @"\r", "");
 
             int _size = 12000;
+            // Blank text never grows by doubling, so it is returned as it is.
+            if (ConT == "")
+                return ConT;
             if (ConT.Length >= _size)
             {
                 // The cut can end mid-word. The last token is then a fragment, but normally only
@@ -569,7 +571,9 @@ namespace Typing_Master
                       double Mb = bytesIn / 1000000;
                       double Mb1 = totalBytes / 1000000;
                       label19.Text = "Downloaded " + Mb.ToString("0.000") + "Mb of " + Mb1.ToString("0.000") + " Mb";
-                      progressBar1.Value = int.Parse(Math.Truncate(percentage).ToString());
+                      // A server that sends no length gives a total of -1, and no percentage.
+                      if (totalBytes > 0)
+                          progressBar1.Value = int.Parse(Math.Truncate(percentage).ToString());
 
                   }));
             }
@@ -596,10 +600,11 @@ namespace Typing_Master
                   new MethodInvoker(
                      () =>
                      {
-                         label19.Text = "Download Completed";
+                         label19.Text = e.Error == null && !e.Cancelled ? "Download Completed" : "Download Faild. Please Try Again.";
                          timer2.Stop();
 
                      }));
+                ((System.Net.WebClient)sender).Dispose();
             }
             catch
             {

@@ -55,6 +55,35 @@ namespace Typing_Master.Tests
             Assert.Equal(words, sized.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Length);
         }
 
+        // Blank text can't grow by doubling to the exam's length: every sizer gives it back empty.
+        [Fact]
+        public void SizersGiveBlankTextBackEmpty()
+        {
+            var home = With("rb_sscLdc", "rb_English");
+            Assert.Equal("", home.SetSizeForSsc(" \n "));
+            Assert.Equal("", home.SetSizeOfContent(" ", 10));
+            Assert.Equal("", home.SetSizeForJharkhand("\r\n"));
+            Assert.Equal("", home.SetSizeForRPSC(" ", 10));
+            Assert.Equal("", home.SetSizeRSSBLDC(" ", 10));
+            Assert.Equal("", home.SetSizeOfPunjabHaryanHC(" "));
+        }
+
+        // Practice repeats a text shorter than 1500 characters; a longer English one goes as it is.
+        [Fact]
+        public void PracticeTakesALongEnglishTextAsItIs()
+        {
+            TestUi.RunFromProgramFolder();
+            var home = With("rb_HcLdc", "rb_English");
+            string text = string.Join(" ", Enumerable.Repeat(Passage("rb_English"), 3));
+            Assert.True(text.Length >= 1500);
+            TestUi.Get<RichTextBox>(home, "txt_Content").Text = text;
+
+            Assert.Contains("Practice", TestUi.CloseDialogs(() => TestUi.Call(home, "button3_Click_1", null, EventArgs.Empty)));
+            string content = TestUi.Get<string>(home, "Content");
+            Assert.StartsWith(text.Substring(0, 40), content);
+            Assert.True(content.Length >= 1500 && content.Length < 1.5 * text.Length);
+        }
+
         // Home_Load lists the passage folders next to the exe and shows the first passage.
         [Fact]
         public void HomeLoad_FillsTheListFromTheParagraphFolders()

@@ -183,7 +183,7 @@ namespace Typing_Master.Velvifen_Live
         {
             this.Text = "Velvifen Typing Software: V:" + Typing_Master.Properties.Settings.Default.Version;
             profile_menu.Visible = false;
-            if (Properties.Settings.Default.colorName != " " && Properties.Settings.Default.colorName != null)
+            if (!string.IsNullOrWhiteSpace(Properties.Settings.Default.colorName))
             {
                 string str = Typing_Master.Properties.Settings.Default.colorName;
                 this.BackColor = Color.FromName(str);
@@ -265,7 +265,8 @@ namespace Typing_Master.Velvifen_Live
                 if (CheckNet())
                 {
                     string RollNo = Typing_Master.Properties.Settings.Default.OL_RollNumber;
-                    int id = Convert.ToInt32(RollNo);
+                    int id;
+                    int.TryParse(RollNo, out id);
                     ListExams(_Today);
 
                     for (int i = 0; i < dataGridView1.Rows.Count; ++i)
@@ -1231,7 +1232,9 @@ namespace Typing_Master.Velvifen_Live
                         double bytesIn1 = bytesIn / 1000000;
                         double totalBytes1 = totalBytes / 1000000;
                         label7.Text = "Downloaded " + bytesIn1.ToString("0.000") + "Mb of " + totalBytes1.ToString("0.000") + " Mb";
-                        progressBar1.Value = int.Parse(Math.Truncate(percentage).ToString());
+                        // A server that sends no length gives a total of -1, and no percentage.
+                        if (totalBytes > 0)
+                            progressBar1.Value = int.Parse(Math.Truncate(percentage).ToString());
                     };
                 this.BeginInvoke(action);
             }
@@ -1425,6 +1428,9 @@ namespace Typing_Master.Velvifen_Live
                     ConT = System.Text.RegularExpressions.Regex.Replace(ConT, @"\n", " ");
                 }
                 int size = 8000;
+                // Blank text never grows by doubling, so it is returned as it is.
+                if (ConT == "")
+                    return ConT;
                 if (ConT.Length >= size)
                 {
                     ConT = ConT.Substring(0, size);
@@ -1469,6 +1475,9 @@ namespace Typing_Master.Velvifen_Live
                 {
                     size = 8000;
                 }
+                // Blank text never grows by doubling, so it is returned as it is.
+                if (ConT == "")
+                    return ConT;
                 if (ConT.Length >= size)
                 {
                     ConT = ConT.Substring(0, size);
@@ -1521,6 +1530,9 @@ namespace Typing_Master.Velvifen_Live
                 {
                     size = 12000;
                 }
+                // Blank text never grows by doubling, so it is returned as it is.
+                if (ConT == "")
+                    return ConT;
                 if (ConT.Length >= size)
                 {
                     ConT = ConT.Substring(0, size);
@@ -1840,6 +1852,7 @@ namespace Typing_Master.Velvifen_Live
 
                                 row.Cells["Speed"].Value = path + " wpm";
                             }
+                            con.Close();
 
                         }
                     }
@@ -1884,6 +1897,9 @@ namespace Typing_Master.Velvifen_Live
             ConT = regex.Replace(ConT.Trim(), " ");
             int size = Length;//SSC
            
+            // Blank text never grows by doubling, so it is returned as it is.
+            if (ConT == "")
+                return ConT;
             if (ConT.Length >= (Length + 100))
             {
                 int count = ConT.Split('\n').Length;
@@ -1919,6 +1935,7 @@ namespace Typing_Master.Velvifen_Live
                         Typing_Master.Properties.Settings.Default.Save();
                     }
                 }
+                con.Close();
             }
             catch
             {
@@ -1998,6 +2015,9 @@ namespace Typing_Master.Velvifen_Live
                     {
                         string filePath = AppDomain.CurrentDomain.BaseDirectory + "conv.htm";
                         webBrowser1.Navigate(AppDomain.CurrentDomain.BaseDirectory + "conv.htm");
+                        // Navigation is asynchronous: the retry reads the page once it has loaded.
+                        while (webBrowser1.ReadyState != WebBrowserReadyState.Complete)
+                            Application.DoEvents();
                         countKruti++;
                         return KrutitoUnicode(strInput, _lang);
                     }

@@ -873,6 +873,7 @@ namespace Typing_Master.Velvifen_Live
                         Typing_Master.Properties.Settings.Default.Save();
                     }
                 }
+                cn.Close();
             }
             catch
             {

@@ -76,6 +76,49 @@ namespace Typing_Master.Tests
             Assert.Equal(new[] { "See Result" }, Column(grid, "Exam"));
         }
 
+        // A trial copy with no account yet (an empty roll number) still sees the day's exams, and
+        // a blank colour setting leaves the form its own colour.
+        [Fact]
+        public void AllExamsListsTheDaysExamsForATrialCopyWithoutAnAccount()
+        {
+            Settings.Default.OL_RollNumber = "";
+            string colour = Settings.Default.colorName;
+            Settings.Default.colorName = "";
+            try
+            {
+                using (var exams = new AllExams(0, 0, "HC LDC"))
+                {
+                    TestUi.Call(exams, "AllExams_Load", null, EventArgs.Empty);
+                    Assert.Empty(TestUi.CloseDialogs(() => exams.MainLoad()));
+                    var grid = TestUi.Get<DataGridView>(exams, "dataGridView1");
+                    Assert.Equal(new[] { "1", "2", "11" }, Column(grid, "id"));
+                    Assert.Equal(new[] { "Start Test", "Start Test", "Start Soon" }, Column(grid, "Exam"));
+                }
+            }
+            finally { Settings.Default.colorName = colour; }
+        }
+
+        // Blank exam content can't grow by doubling to the exam's length: it comes back empty.
+        [Fact]
+        public void AllExamsSizersGiveBlankContentBackEmpty()
+        {
+            var exams = new AllExams(1, 0, "HC LDC");
+            Assert.Equal("", exams.SetSizeForRPSC(" ", 400, "Hindi", "Line"));
+            Assert.Equal("", exams.SetSizeForTA("\r\n", 10, "English", "Paragraph"));
+            Assert.Equal("", exams.SetSizeOfContent(" \n ", 10, 300));
+            Assert.Equal("", exams.SetSizeForSsc(" ", 1890));
+        }
+
+        // The server-change check runs at every Login load and button: each run gives its
+        // connection back, so more runs than the pool holds leave the server reachable.
+        [Fact]
+        public void TheServerChangeCheckGivesItsConnectionBack()
+        {
+            var login = new Login(1, 0);
+            for (int i = 0; i < 100; i++) login.ChechServerChange();
+            Sql("select 1");
+        }
+
         [Fact]
         public void RanksGoBestFirstAndEqualResultsShareARank()
         {

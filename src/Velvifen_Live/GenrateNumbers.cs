@@ -53,11 +53,11 @@ namespace Typing_Master.Velvifen_Live
 
         public void GetExamDetails()
         {
+            SqlConnection con = new SqlConnection(VelvifenContext.CS());
             try
             {
                 int ExamId = Convert.ToInt32(txt_ExamId.Text);
 
-                SqlConnection con = new SqlConnection(VelvifenContext.CS());
                 string str = "select * from Exams where id = " + ExamId + " ";
                 SqlCommand cmd = new SqlCommand(str, con);
                 con.Open();
@@ -78,7 +78,7 @@ namespace Typing_Master.Velvifen_Live
                 }
                 con.Close();
             }
-            catch { }
+            catch { con.Close(); throw; }
 
         }
 
@@ -155,6 +155,7 @@ namespace Typing_Master.Velvifen_Live
 
         public bool CheckResultStatus()
         {
+            SqlConnection con = new SqlConnection(VelvifenContext.CS());
             try
             {
 
@@ -162,7 +163,6 @@ namespace Typing_Master.Velvifen_Live
 
                 int StudentId = Convert.ToInt32(txt_RollNo.Text);
 
-                SqlConnection con = new SqlConnection(VelvifenContext.CS());
 
                 string str = "select count(*) from Result where StudentId = " + StudentId + " and ExamId = " + ExamId + " ";
                 SqlCommand cmd = new SqlCommand(str, con);
@@ -174,7 +174,7 @@ namespace Typing_Master.Velvifen_Live
                 return true;
 
             }
-            catch { return false; }
+            catch { con.Close(); throw; }
         }
 
         private void button3_Click(object sender, EventArgs e)

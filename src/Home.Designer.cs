@@ -59,7 +59,7 @@ namespace Typing_Master
             this.rb_E_para = new System.Windows.Forms.RadioButton();
             this.rb_E_ler = new System.Windows.Forms.RadioButton();
             this.button1 = new System.Windows.Forms.Button();
-            this.lbl_lbl = new System.Windows.Forms.Label();
+            this.lbl_quote = new System.Windows.Forms.Label();
             this.rb_oldE = new System.Windows.Forms.RadioButton();
             this.rb_sscLdc = new System.Windows.Forms.RadioButton();
             this.rb_DdcPa = new System.Windows.Forms.RadioButton();
@@ -1950,7 +1950,7 @@ namespace Typing_Master
             this.panel1.Controls.Add(this.panel17);
             this.panel1.Controls.Add(this.panel16);
             this.panel1.Controls.Add(this.panel9);
-            this.panel1.Controls.Add(this.lbl_lbl);
+            this.panel1.Controls.Add(this.lbl_quote);
             this.panel1.Controls.Add(this.label2);
             this.panel1.Controls.Add(this.panel8);
             this.panel1.Controls.Add(this.panel4);
@@ -2048,18 +2048,18 @@ namespace Typing_Master
             this.panel9.Size = new System.Drawing.Size(389, 10);
             this.panel9.TabIndex = 6;
             // 
-            // lbl_lbl
+            // lbl_quote
             // 
-            this.lbl_lbl.BackColor = System.Drawing.Color.White;
-            this.lbl_lbl.Dock = System.Windows.Forms.DockStyle.Top;
-            this.lbl_lbl.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbl_lbl.Location = new System.Drawing.Point(0, 300);
-            this.lbl_lbl.Name = "lbl_lbl";
-            this.lbl_lbl.Padding = new System.Windows.Forms.Padding(10);
-            this.lbl_lbl.Size = new System.Drawing.Size(389, 110);
-            this.lbl_lbl.TabIndex = 5;
-            this.lbl_lbl.Text = "Practice every day.";
-            this.lbl_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbl_quote.BackColor = System.Drawing.Color.White;
+            this.lbl_quote.Dock = System.Windows.Forms.DockStyle.Top;
+            this.lbl_quote.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_quote.Location = new System.Drawing.Point(0, 300);
+            this.lbl_quote.Name = "lbl_quote";
+            this.lbl_quote.Padding = new System.Windows.Forms.Padding(10);
+            this.lbl_quote.Size = new System.Drawing.Size(389, 110);
+            this.lbl_quote.TabIndex = 5;
+            this.lbl_quote.Text = "Practice every day.";
+            this.lbl_quote.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label2
             // 

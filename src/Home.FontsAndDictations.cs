@@ -46,7 +46,7 @@ namespace Typing_Master
         {
 
         }
-        private void lbl_lbl_Click(object sender, EventArgs e)
+        private void lbl_quote_Click(object sender, EventArgs e)
         {
 
         }
@@ -54,12 +54,12 @@ namespace Typing_Master
         {
 
 
-            string _try = "";
+            string cultureName = "";
             // There is no break, so the last installed Hindi language wins when there are several.
             foreach (InputLanguage lang in InputLanguage.InstalledInputLanguages)
             {
-                _try = lang.Culture.EnglishName.ToString();
-                if (_try.StartsWith("Hindi"))
+                cultureName = lang.Culture.EnglishName;
+                if (cultureName.StartsWith("Hindi"))
                 {
                     System.Windows.Forms.InputLanguage.CurrentInputLanguage = lang;
                 }
@@ -163,13 +163,13 @@ namespace Typing_Master
 
         private void pictureBox1_Click(object sender, EventArgs e)
         {
-            string _try = "";
+            string cultureName = "";
             try
             {
                 foreach (InputLanguage lang in InputLanguage.InstalledInputLanguages)
                 {
-                    _try = lang.Culture.EnglishName.ToString();
-                    if (_try.StartsWith("Hindi"))
+                    cultureName = lang.Culture.EnglishName;
+                    if (cultureName.StartsWith("Hindi"))
                     {
                         MessageBox.Show("Hindi Layout Language for this PC:- " + lang.LayoutName);
                         if (lang.LayoutName.Contains("Deva"))
@@ -203,8 +203,8 @@ namespace Typing_Master
         public string SetSizeOfPunjabHaryanHC(string ConT)
         {
             RegexOptions options = RegexOptions.None;
-            Regex reggae1 = new Regex("[ ]{2,}", options);
-            ConT = reggae1.Replace(ConT.Trim(' ').TrimEnd(), " ");
+            Regex regex = new Regex("[ ]{2,}", options);
+            ConT = regex.Replace(ConT.Trim(' ').TrimEnd(), " ");
 
             // Carriage returns are removed before measuring, so each line break is a single \n
             // inside a space-separated token.
@@ -221,15 +221,14 @@ namespace Typing_Master
                 ConT = ConT.Substring(0, _size);
                 string[] _arr;
                 _arr = ConT.Split(' ');
-                int _t = 0;
-                _t = 650;
+                int wordLimit = 650;
                 int _Cou = 0;
                 string _TEnd = string.Empty;
                 // The bound grows with _Cou. Every empty token (from adjacent or trailing spaces)
                 // extends the loop by one, so it is not counted as a word. Every token with an
                 // inner line break, such as "end\nStart", shrinks the bound by one, because that
                 // token holds two words.
-                for (int j = 0; j < _t + _Cou; j++)
+                for (int j = 0; j < wordLimit + _Cou; j++)
                 {
                     // This check is needed because _Cou can push j past the end of the array when
                     // the text has fewer tokens than the bound.
@@ -832,11 +831,11 @@ namespace Typing_Master
             {
                 //1. FIND ALL 'two or more' SPACE OCCURRENCES.
                 RegexOptions options = RegexOptions.None;
-                Regex reggae1 = new Regex("[ ]{2,}", options);
+                Regex regex = new Regex("[ ]{2,}", options);
                 // Removes tabs and carriage returns so that line breaks remain as bare \n.
                 string ConT = Regex.Replace(Content.Trim(), @"\t|\r", "");
                 //2. REPLACE WITH ONE SPACE
-                Content = reggae1.Replace(ConT.Trim(), " ");
+                Content = regex.Replace(ConT.Trim(), " ");
 
                 txt_Content.Text = Content;
 
@@ -863,14 +862,14 @@ namespace Typing_Master
                 {
                     try
                     {
-                        string _try = "";
+                        string cultureName = "";
                         // There is no break, so when several layouts match, the last one in
                         // installed order stays selected. A Hindi layout with neither name part is
                         // never selected.
                         foreach (InputLanguage lang in InputLanguage.InstalledInputLanguages)
                         {
-                            _try = lang.Culture.EnglishName.ToString();
-                            if (_try.StartsWith("Hindi"))
+                            cultureName = lang.Culture.EnglishName;
+                            if (cultureName.StartsWith("Hindi"))
                             {
                                 if (lang.LayoutName.Contains("Deva"))
                                 {
@@ -890,14 +889,14 @@ namespace Typing_Master
                 {
                     try
                     {
-                        string _try = "";
+                        string cultureName = "";
                         foreach (InputLanguage lang in InputLanguage.InstalledInputLanguages)
                         {
-                            _try = lang.Culture.EnglishName.ToString();
+                            cultureName = lang.Culture.EnglishName;
                             // Matches any culture whose English name contains "United", such as
                             // English (United States) or English (United Kingdom); the last one
                             // listed wins.
-                            if (_try.Contains("United"))
+                            if (cultureName.Contains("United"))
                             {
                                 System.Windows.Forms.InputLanguage.CurrentInputLanguage = lang;
                             }
@@ -960,8 +959,8 @@ namespace Typing_Master
                 if (_length >= 5 && _length <= 30000)
                 {
                     RegexOptions options = RegexOptions.None;
-                    Regex reggae1 = new Regex("[ ]{2,}", options);
-                    Content = reggae1.Replace(Content, " ");
+                    Regex regex = new Regex("[ ]{2,}", options);
+                    Content = regex.Replace(Content, " ");
 
                     // Filled into both boxes so the paste panel shows what was loaded.
                     txt_Browse.Text = Content;
@@ -986,15 +985,15 @@ namespace Typing_Master
 
         }
 
-        public void ToHindiInput2()
+        public void ToEnglishInput()
         {
             try
             {
-                string _try = "";
+                string cultureName = "";
                 foreach (InputLanguage lang in InputLanguage.InstalledInputLanguages)
                 {
-                    _try = lang.Culture.EnglishName.ToString();
-                    if (_try.Contains("United"))
+                    cultureName = lang.Culture.EnglishName;
+                    if (cultureName.Contains("United"))
                     {
                         System.Windows.Forms.InputLanguage.CurrentInputLanguage = lang;
                     }

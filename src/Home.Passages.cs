@@ -36,8 +36,8 @@ namespace Typing_Master
                     var r = new Random();
                     // Next's upper bound is exclusive, so k lies in [0, Count). An empty quote
                     // list gives k = 0, the index throws, and the label keeps its designer text.
-                    int k = r.Next(0, q.QD().Count());
-                    lbl_lbl.Text = q.QD()[k];
+                    int k = r.Next(0, q.GetQuotes().Count());
+                    lbl_quote.Text = q.GetQuotes()[k];
                 }
                 catch { }
 
@@ -45,7 +45,6 @@ namespace Typing_Master
 
                 this.Text = "Velvifen Typing Software - V: "+Properties.Settings.Default.Version;
 
-                string s = AppDomain.CurrentDomain.BaseDirectory + "conv.htm";
                 // Navigation is asynchronous, and KrutitoUnicode depends on this page having
                 // loaded, so a Mangal passage shown before then is shown again once it has.
                 webBrowser2.DocumentCompleted += (s1, e1) => { if (rb_mangal.Checked && listBox1.SelectedItem != null) ShowFile(listBox1.SelectedItem.ToString()); };
@@ -208,43 +207,43 @@ namespace Typing_Master
                 HowToTypeButton();
                 #region Show File
 
-                string[] Ds;
-                string[] Ds2;
-                string[] Ds3;
-                string[] Ds4;
+                string[] hindi70Files;
+                string[] english70Files;
+                string[] englishOnlineFiles;
+                string[] hindiOnlineFiles;
 
           if(TypeValue==2)
 	      {
               label3.Text = "Steno Exercise";
               // The bundled 70-word folders must exist, or GetFiles throws and the H-100 message
               // appears.
-              Ds = Directory.GetFiles(Application.StartupPath + "\\Audio\\Steno Hindi\\70 word\\");
-              Ds2 = Directory.GetFiles(Application.StartupPath + "\\Audio\\Steno English\\70 word\\");
+              hindi70Files = Directory.GetFiles(Application.StartupPath + "\\Audio\\Steno Hindi\\70 word\\");
+              english70Files = Directory.GetFiles(Application.StartupPath + "\\Audio\\Steno English\\70 word\\");
 
               string englishOnline = @"C:\Velvifen Typing Software\Audio\Steno English\Online\";
-              string h = @"C:\Velvifen Typing Software\Audio\Steno Hindi\Online\";
+              string hindiOnline = @"C:\Velvifen Typing Software\Audio\Steno Hindi\Online\";
 
               // Downloaded exercises are enabled if either language's Online folder exists.
               // Per-language availability is rechecked in rb_English_Click and rb_Hindi_Click.
-              if (Directory.Exists(englishOnline) || Directory.Exists(h))
+              if (Directory.Exists(englishOnline) || Directory.Exists(hindiOnline))
               {
 
                   if(Directory.Exists(englishOnline))
                   {
-                      Ds3 = Directory.GetFiles(@"C:\Velvifen Typing Software\Audio\Steno English\Online\");
+                      englishOnlineFiles = Directory.GetFiles(@"C:\Velvifen Typing Software\Audio\Steno English\Online\");
                   }
                   else
                   { 
-                      Ds3 = null;
+                      englishOnlineFiles = null;
                   }
 
-                  if (Directory.Exists(h))
+                  if (Directory.Exists(hindiOnline))
                   {
-                      Ds4 = Directory.GetFiles(@"C:\Velvifen Typing Software\Audio\Steno Hindi\Online\");
+                      hindiOnlineFiles = Directory.GetFiles(@"C:\Velvifen Typing Software\Audio\Steno Hindi\Online\");
                   }
                   else
                   { 
-                      Ds4 = null;
+                      hindiOnlineFiles = null;
                   }
 
                   rb_downloaded.Enabled = true;
@@ -253,13 +252,13 @@ namespace Typing_Master
               {
                   rb_downloaded.Checked = false;
                   rb_downloaded.Enabled = false;
-                  Ds3 = null;
-                  Ds4 = null;
+                  englishOnlineFiles = null;
+                  hindiOnlineFiles = null;
               }
 
-              if (Ds3 != null)
+              if (englishOnlineFiles != null)
               {
-                  foreach (var fn in Ds3)
+                  foreach (var fn in englishOnlineFiles)
                   {
                       // Contains matches ".txt" anywhere in the full path. Only the file name is
                       // stored; ShowFile rebuilds the folder from the current radio choice.
@@ -270,9 +269,9 @@ namespace Typing_Master
                   }
               }
 
-              if (Ds4 != null)
+              if (hindiOnlineFiles != null)
               {
-                  foreach (var fn in Ds4)
+                  foreach (var fn in hindiOnlineFiles)
                   {
                       if (fn.Contains(".txt"))
                       {
@@ -281,14 +280,14 @@ namespace Typing_Master
                   }
               }
 
-              foreach (var fn in Ds)
+              foreach (var fn in hindi70Files)
               {
                   if (fn.Contains(".txt"))
                   {
                       StenoH_70.Add(Path.GetFileName(fn));
                   }
               }
-              foreach (var fn in Ds2)
+              foreach (var fn in english70Files)
               {
                   if (fn.Contains(".txt"))
                   {
@@ -315,34 +314,34 @@ namespace Typing_Master
 
               else
 	          {
-                  string[] file;
-                  string[] file22;
-                  string[] file222;
-                  string[] file3;
-                  string[] file4;
-                  string[] file6;
-                  string[] file7;
+                  string[] englishLearningFiles;
+                  string[] englishParaFiles;
+                  string[] englishOldFiles;
+                  string[] hindiLearningFiles;
+                  string[] hindiAltFiles;
+                  string[] hindiWithoutAltFiles;
+                  string[] hindiOldFiles;
 
                   // Paragraph folders list every file with no extension filter, and all seven
                   // folders must exist.
-                  file = Directory.GetFiles(Application.StartupPath + "\\Paragraphs\\English\\Learning\\");
-                  file22 = Directory.GetFiles(Application.StartupPath + "\\Paragraphs\\English\\Paragraphs\\");
-                  file222 = Directory.GetFiles(Application.StartupPath + "\\Paragraphs\\English\\Old\\");
+                  englishLearningFiles = Directory.GetFiles(Application.StartupPath + "\\Paragraphs\\English\\Learning\\");
+                  englishParaFiles = Directory.GetFiles(Application.StartupPath + "\\Paragraphs\\English\\Paragraphs\\");
+                  englishOldFiles = Directory.GetFiles(Application.StartupPath + "\\Paragraphs\\English\\Old\\");
 
-                  file3 = Directory.GetFiles(Application.StartupPath + "\\Paragraphs\\Hindi\\Learning\\");
-                  file4 = Directory.GetFiles(Application.StartupPath + "\\Paragraphs\\Hindi\\With Alt\\");
-                  file6 = Directory.GetFiles(Application.StartupPath + "\\Paragraphs\\Hindi\\Without Alt\\");
-                  file7 = Directory.GetFiles(Application.StartupPath + "\\Paragraphs\\Hindi\\Old\\");
+                  hindiLearningFiles = Directory.GetFiles(Application.StartupPath + "\\Paragraphs\\Hindi\\Learning\\");
+                  hindiAltFiles = Directory.GetFiles(Application.StartupPath + "\\Paragraphs\\Hindi\\With Alt\\");
+                  hindiWithoutAltFiles = Directory.GetFiles(Application.StartupPath + "\\Paragraphs\\Hindi\\Without Alt\\");
+                  hindiOldFiles = Directory.GetFiles(Application.StartupPath + "\\Paragraphs\\Hindi\\Old\\");
 
-                  foreach (var fn in file)
+                  foreach (var fn in englishLearningFiles)
                   {
                       EnglishLearning.Add(Path.GetFileName(fn));
                   }
-                  foreach (var fn in file22)
+                  foreach (var fn in englishParaFiles)
                   {
                       EnglishPara.Add(Path.GetFileName(fn));
                   }
-                  foreach (var fn in file222)
+                  foreach (var fn in englishOldFiles)
                   {
                       EnglishOld.Add(Path.GetFileName(fn));
                   }
@@ -351,19 +350,19 @@ namespace Typing_Master
                   EnglishPara.Sort();
                   EnglishOld.Sort();
 
-                  foreach (var fn in file3)
+                  foreach (var fn in hindiLearningFiles)
                   {
                       HindiLearning.Add(Path.GetFileName(fn));
                   }
-                  foreach (var fn in file4)
+                  foreach (var fn in hindiAltFiles)
                   {
                       HindiAlt.Add(Path.GetFileName(fn));
                   }
-                  foreach (var fn in file6)
+                  foreach (var fn in hindiWithoutAltFiles)
                   {
                       HindiWithoutAlt.Add(Path.GetFileName(fn));
                   }
-                  foreach (var fn in file7)
+                  foreach (var fn in hindiOldFiles)
                   {
                       HindiOld.Add(Path.GetFileName(fn));
                   }
@@ -433,13 +432,13 @@ namespace Typing_Master
 
                 #region Student Details
 
-                string Name = Typing_Master.Properties.Settings.Default.StudentName;
+                string studentName = Typing_Master.Properties.Settings.Default.StudentName;
                 string RollNo = Typing_Master.Properties.Settings.Default.RollNumber;
                 string StudentImage = Typing_Master.Properties.Settings.Default.StudentImage;
 
-                if (Name != "" && Name != null && Name.Count() > 0)
+                if (studentName != "" && studentName != null && studentName.Count() > 0)
                 {
-                    lbl_Student_Name.Text = Name;
+                    lbl_Student_Name.Text = studentName;
  
                 }
 
@@ -497,8 +496,8 @@ namespace Typing_Master
         {
                 try
                 {
-                    String File = listBox1.SelectedItem.ToString();
-                    ShowFile(File);
+                    String fileName = listBox1.SelectedItem.ToString();
+                    ShowFile(fileName);
                 }
                 catch (Exception ep)
                 {
@@ -622,12 +621,12 @@ namespace Typing_Master
                     if (rb_mangal.Checked)
                     {
 
-                        string ss = KrutitoUnicode(Content);
+                        string unicodeText = KrutitoUnicode(Content);
 
-                        if (txt_Content.Text != ss)
+                        if (txt_Content.Text != unicodeText)
                         {
                             txt_Content.Text = "";
-                            txt_Content.Text = ss;
+                            txt_Content.Text = unicodeText;
                         }
                     }
 
@@ -1030,19 +1029,19 @@ namespace Typing_Master
                 try
                 {
                     // Ignored until AfterLoad is 1, so binding DataSource during Load does not
-                    // open each file. A null SelectedItem leaves Name empty, and ShowFile then
+                    // open each file. A null SelectedItem leaves fileName empty, and ShowFile then
                     // falls into its catch.
                     if (AfterLoad == 1)
                     {
-                            String Name = string.Empty;
+                            String fileName = string.Empty;
 
                             try
                             {
-                                Name = listBox1.SelectedItem.ToString();
+                                fileName = listBox1.SelectedItem.ToString();
                             }
                             catch { }
                             
-                            ShowFile(Name);
+                            ShowFile(fileName);
                     }
                 }
 
@@ -1059,14 +1058,14 @@ namespace Typing_Master
 
         private List<String> GetAllFontName()
         {
-            List<String> List = new List<String>();
+            List<String> fontNames = new List<String>();
 
             foreach (FontFamily oFontFamily in FontFamily.Families)
             {
-                List.Add(oFontFamily.Name);
+                fontNames.Add(oFontFamily.Name);
             }
 
-            return List;
+            return fontNames;
         }
 
 

@@ -42,9 +42,9 @@ namespace Typing_Master
             Content = Content.Replace("í", "Ì");
             GPL = new GetParaIntoLine();
 
-            var YY = new Practice(GPL.ForLDC(Content).Trim(' ').TrimEnd(), GetFontName(), Activate, 0);
+            var practice = new Practice(GPL.ForLDC(Content).Trim(' ').TrimEnd(), GetFontName(), Activate, 0);
 
-            YY.ShowDialog();
+            practice.ShowDialog();
         }
 
         private void Home_Click(object sender, EventArgs e)
@@ -218,7 +218,7 @@ namespace Typing_Master
         }
 
         #region Save As PDF
-        private void SaveAsPdf(string Con_tent, int OpenPdf = 1, string ExName = "")
+        private void SaveAsPdf(string content, int OpenPdf = 1, string ExName = "")
         {
             try
             {
@@ -264,11 +264,11 @@ namespace Typing_Master
                     Lname = "Learning ";
                 }
 
-                string Lh_name = Lname + "/ " + ExN;
+                string title = Lname + "/ " + ExN;
                 string fileName = ExN + "_" + Lname + ".pdf";
 
                 iTextSharp.text.pdf.BaseFont bf = iTextSharp.text.pdf.BaseFont.CreateFont(iTextSharp.text.pdf.BaseFont.TIMES_ROMAN, iTextSharp.text.pdf.BaseFont.CP1252, false);
-                iTextSharp.text.Font EmptyFont = new iTextSharp.text.Font(bf, 17, iTextSharp.text.Font.BOLD);
+                iTextSharp.text.Font titleFont = new iTextSharp.text.Font(bf, 17, iTextSharp.text.Font.BOLD);
 
                 string path = string.Empty;
                 if (rb_Hindi.Checked || rb_mangal.Checked)
@@ -288,7 +288,7 @@ namespace Typing_Master
                         fontkeypath,
                         iTextSharp.text.pdf.BaseFont.IDENTITY_H,
                         iTextSharp.text.pdf.BaseFont.EMBEDDED);
-                        iTextSharp.text.Font WKtiDev = new iTextSharp.text.Font(customfont, 13, iTextSharp.text.Font.NORMAL);
+                        iTextSharp.text.Font krutiDevFont = new iTextSharp.text.Font(customfont, 13, iTextSharp.text.Font.NORMAL);
 
                         // Invoking iTextSharp.text.Document object 
                         iTextSharp.text.Document doc = new iTextSharp.text.Document(iTextSharp.text.PageSize.A4);
@@ -296,11 +296,11 @@ namespace Typing_Master
                         iTextSharp.text.pdf.PdfWriter.GetInstance(doc, new FileStream(path + fileName, FileMode.Create));
 
                         Paragraph p_space = new Paragraph(" ");
-                        Paragraph p_ED = new Paragraph("VELVIFEN TYPING AND STENOGRAPHY SOFTWARE, www.typing-tutor.example", EmptyFont);
+                        Paragraph p_ED = new Paragraph("VELVIFEN TYPING AND STENOGRAPHY SOFTWARE, www.typing-tutor.example", titleFont);
 
                         // Open document 
                         doc.Open();
-                        Paragraph p_ExName = new Paragraph(Lh_name, EmptyFont);
+                        Paragraph p_ExName = new Paragraph(title, titleFont);
                         p_ED.IndentationRight = 5;
                         p_ED.IndentationLeft = 5;
                         doc.Add(p_ED);
@@ -310,13 +310,13 @@ namespace Typing_Master
                         p_ExName.IndentationLeft = 5;
                         doc.Add(p_ExName);
                         doc.Add(p_space);
-                        Paragraph by = new Paragraph(Con_tent, WKtiDev);
-                        by.Alignment = Element.ALIGN_JUSTIFIED;
-                        by.SetLeading(12, 1);
-                        by.IndentationRight = 5;
-                        by.IndentationLeft = 5;
+                        Paragraph body = new Paragraph(content, krutiDevFont);
+                        body.Alignment = Element.ALIGN_JUSTIFIED;
+                        body.SetLeading(12, 1);
+                        body.IndentationRight = 5;
+                        body.IndentationLeft = 5;
 
-                        doc.Add(by);
+                        doc.Add(body);
                         doc.Close();
                         string Location = path + fileName;
                         try
@@ -347,11 +347,11 @@ namespace Typing_Master
                     iTextSharp.text.pdf.PdfWriter.GetInstance(doc, new FileStream(path + fileName, FileMode.Create));
 
                     Paragraph p_space = new Paragraph(" ");
-                    Paragraph p_ED = new Paragraph("VELVIFEN TYPING AND STENOGRAPHY SOFTWARE, www.typing-tutor.example", EmptyFont);
+                    Paragraph p_ED = new Paragraph("VELVIFEN TYPING AND STENOGRAPHY SOFTWARE, www.typing-tutor.example", titleFont);
 
                     // Open document 
                     doc.Open();
-                    Paragraph p_ExName = new Paragraph(Lh_name, EmptyFont);
+                    Paragraph p_ExName = new Paragraph(title, titleFont);
                     p_ED.IndentationRight = 5;
                     p_ED.IndentationLeft = 5;
                     doc.Add(p_ED);
@@ -361,12 +361,12 @@ namespace Typing_Master
                     p_ExName.IndentationLeft = 5;
                     doc.Add(p_ExName);
                     doc.Add(p_space);
-                    Paragraph by = new Paragraph(Con_tent, EnFont);
-                    by.Alignment = Element.ALIGN_JUSTIFIED;
-                    by.SetLeading(12, 1);
-                    by.IndentationRight = 5;
-                    by.IndentationLeft = 5;
-                    doc.Add(by);
+                    Paragraph body = new Paragraph(content, EnFont);
+                    body.Alignment = Element.ALIGN_JUSTIFIED;
+                    body.SetLeading(12, 1);
+                    body.IndentationRight = 5;
+                    body.IndentationLeft = 5;
+                    doc.Add(body);
                     doc.Close();
                     string Location = path + fileName;
                     try
@@ -442,9 +442,9 @@ namespace Typing_Master
                 }
                 catch (Exception)
                 {
-                    if (xx == 0)
+                    if (_netMsgCount == 0)
                     {
-                        xx++;
+                        _netMsgCount++;
                         MessageBox.Show("Check You Internet Connection.");
                     }
                     return false;
@@ -655,8 +655,7 @@ namespace Typing_Master
                 {
                     ChechServerChange();
                     string SV = Settings.Default.Version;
-                    string m_dbConnectionString = VelvifenContext.CS();
-                    SqlConnection m_dbConnection = new SqlConnection(m_dbConnectionString);
+                    SqlConnection m_dbConnection = new SqlConnection(VelvifenContext.CS());
 
                     string query = "select count(*) from VelvifenVersion where SV = @SV";
                     SqlCommand command1 = new SqlCommand(query, m_dbConnection);
@@ -705,8 +704,7 @@ namespace Typing_Master
                 SqlDataReader reader = command1.ExecuteReader();
                 if (reader.Read())
                 {
-                    var SC = reader["ServerChange"].ToString();
-                    if (SC == "1")
+                    if (reader["ServerChange"].ToString() == "1")
                     {
                         Settings.Default.CS2 = reader["ServerAddress"].ToString();
                         Settings.Default.A1 = reader["DbDetails"].ToString();
@@ -744,8 +742,7 @@ namespace Typing_Master
                 timer3.Start();
             }
             else {
-                string ORN = Typing_Master.Properties.Settings.Default.OL_RollNumber;
-                if (ORN == "")
+                if (Typing_Master.Properties.Settings.Default.OL_RollNumber == "")
                 {
                     Login lg = new Login(0, 0, 1);
                     lg.ShowDialog();
@@ -857,7 +854,7 @@ namespace Typing_Master
         {
             try
             {
-                sqlQuery();
+                DownloadExercises();
             }
             catch
             {
@@ -891,7 +888,7 @@ namespace Typing_Master
             return cou;
         }
 
-        public void sqlQuery()
+        public void DownloadExercises()
         {
             try
             {
@@ -901,7 +898,7 @@ namespace Typing_Master
                     {
                         try
                         {
-                            _Ccount = 0;
+                            _skippedFileCount = 0;
                             SqlConnection m_dbConnection = new SqlConnection(VelvifenContext.CS());
 
                             string query = "select ExName from Exercises where ExName != '' and ContentLanguage = @lang";
@@ -940,8 +937,8 @@ namespace Typing_Master
                                             startDownload(ExName + ".txt", dirc);
                                         else
                                         {
-                                            _Ccount++;
-                                            if (c <= _Ccount)
+                                            _skippedFileCount++;
+                                            if (c <= _skippedFileCount)
                                             {
                                                 timer2.Stop();
                                                 MessageBox.Show("There is not any file for update.");
@@ -960,8 +957,8 @@ namespace Typing_Master
                                             startDownload(ExName + ".mp3", dirc);
                                         else
                                         {
-                                            _Ccount++;
-                                            if (c <= _Ccount)
+                                            _skippedFileCount++;
+                                            if (c <= _skippedFileCount)
                                             {
                                                 timer2.Stop();
                                                 MessageBox.Show("There is not any file for update.");

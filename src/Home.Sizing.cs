@@ -498,10 +498,10 @@ namespace Typing_Master
                 // One extra character is kept per line break in the text, so breaks do not eat
                 // into the exam length. Only DRDO keeps its breaks. For example, DRDO English with
                 // four lines cuts at 1850 + 3 = 1853. For other exams the breaks are already
-                // spaces, so `sss` is 1 and nothing is added.
-                int sss = ConT.Split('\n').Length;
+                // spaces, so `lineCount` is 1 and nothing is added.
+                int lineCount = ConT.Split('\n').Length;
 
-                sizeIncrment += (sss - 1);
+                sizeIncrment += (lineCount - 1);
                 ConT = ConT.Substring(0, sizeIncrment);
                 return ConT;
             }
@@ -542,7 +542,7 @@ namespace Typing_Master
             if (ConT.Length >= datasize)
             {
                 ConT = ConT.Substring(0, datasize);
-                string[] aa = ConT.Split(' ');
+                string[] tokens = ConT.Split(' ');
                 int total = 0;
                 // HcLdc at 5 minutes or less takes a fixed 250 words. Otherwise the rate is 110
                 // words per minute for every language.
@@ -588,24 +588,24 @@ namespace Typing_Master
 
                 string finalData = string.Empty;
                 // Each pass appends one word until `total` words are taken. An empty token raises
-                // `ere`, so runs of blank splits do not count as words. A token with an inner line
-                // break, such as "end\nNext", lowers `ere`, so it counts as two words. If `aa` has
+                // `extra`, so runs of blank splits do not count as words. A token with an inner line
+                // break, such as "end\nNext", lowers `extra`, so it counts as two words. If `tokens` has
                 // fewer tokens, the loop finishes with fewer words.
-                for (int ere = 0, i = 0; i < total + ere; i++)
+                for (int extra = 0, i = 0; i < total + extra; i++)
                 {
-                    if (i < aa.Length)
+                    if (i < tokens.Length)
                     {
-                        if (aa[i] == " " || aa[i] == "" || aa[i] == string.Empty || aa[i] == null)
+                        if (tokens[i] == " " || tokens[i] == "" || tokens[i] == string.Empty || tokens[i] == null)
                         {
-                            ere++;
+                            extra++;
                         }
                         else
                         {
-                            if (aa[i].Contains("\n") && !aa[i].StartsWith("\n"))
+                            if (tokens[i].Contains("\n") && !tokens[i].StartsWith("\n"))
                             {
-                                ere--;
+                                extra--;
                             }
-                            finalData += aa[i] + " ";
+                            finalData += tokens[i] + " ";
                         }
                     }
                 }
@@ -651,21 +651,21 @@ namespace Typing_Master
             if (ConT.Length >= datasize)
             {
                 ConT = ConT.Substring(0, datasize);
-                string[] aa = ConT.Split(' ');
+                string[] tokens = ConT.Split(' ');
                 int total = 250;
 
                 string finalData = string.Empty;
-                for (int ere = 0, i = 0; i < total + ere; i++)
+                for (int extra = 0, i = 0; i < total + extra; i++)
                 {
-                    if (i < aa.Length)
+                    if (i < tokens.Length)
                     {
-                        if (aa[i] == " " || aa[i] == "" || aa[i] == string.Empty || aa[i] == null)
+                        if (tokens[i] == " " || tokens[i] == "" || tokens[i] == string.Empty || tokens[i] == null)
                         {
-                            ere++;
+                            extra++;
                         }
                         else
                         {
-                            finalData += aa[i] + " ";
+                            finalData += tokens[i] + " ";
                         }
                     }
                 }
@@ -699,7 +699,7 @@ namespace Typing_Master
             if (ConT.Length >= datasize)
             {
                 ConT = ConT.Substring(0, datasize);
-                string[] aa = ConT.Split(' ');
+                string[] tokens = ConT.Split(' ');
                 int total = 0;
                 // Up to 10 minutes the count is fixed at 400 Hindi or 500 English words. After
                 // that it is 40 or 50 per minute, so 15 minutes of Hindi gives 600 words.
@@ -727,17 +727,17 @@ namespace Typing_Master
                 }
 
                 string finalData = string.Empty;
-                for (int ere = 0, i = 0; i < total + ere; i++)
+                for (int extra = 0, i = 0; i < total + extra; i++)
                 {
-                    if (i < aa.Length)
+                    if (i < tokens.Length)
                     {
-                        if (aa[i] == " " || aa[i] == "" || aa[i] == string.Empty || aa[i] == null)
+                        if (tokens[i] == " " || tokens[i] == "" || tokens[i] == string.Empty || tokens[i] == null)
                         {
-                            ere++;
+                            extra++;
                         }
                         else
                         {
-                            finalData += aa[i] + " ";
+                            finalData += tokens[i] + " ";
                         }
                     }
                 }
@@ -769,7 +769,7 @@ namespace Typing_Master
             if (ConT.Length >= datasize)
             {
                 ConT = ConT.Substring(0, datasize);
-                string[] aa = ConT.Split(' ');
+                string[] tokens = ConT.Split(' ');
                 int total = 0;
                 // Only rb_Hindi selects 40 words per minute; every other choice uses 50. For
                 // example, 12 minutes gives 480 or 600 words.
@@ -783,23 +783,23 @@ namespace Typing_Master
                 }
 
                 string finalData = string.Empty;
-                for (int ere = 0, i = 0; i < total + ere; i++)
+                for (int extra = 0, i = 0; i < total + extra; i++)
                 {
-                    if (i < aa.Length)
+                    if (i < tokens.Length)
                     {
-                        if (aa[i] == " " || aa[i] == "" || aa[i] == string.Empty || aa[i] == null)
+                        if (tokens[i] == " " || tokens[i] == "" || tokens[i] == string.Empty || tokens[i] == null)
                         {
-                            ere++;
+                            extra++;
                         }
                         else
                         {
                             // This text keeps its line breaks, so a token joining two words across
                             // a break counts as two, as in SetSizeOfContent.
-                            if (aa[i].Contains("\n") && !aa[i].StartsWith("\n"))
+                            if (tokens[i].Contains("\n") && !tokens[i].StartsWith("\n"))
                             {
-                                ere--;
+                                extra--;
                             }
-                            finalData += aa[i] + " ";
+                            finalData += tokens[i] + " ";
                         }
                     }
                 }

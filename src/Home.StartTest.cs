@@ -18,14 +18,14 @@ namespace Typing_Master
         /// </summary>
         public void showSpeed(string ExName)
         {
-            string[] Name = ExName.Split('_');
-            if (Name.Count() > 1)
+            string[] nameParts = ExName.Split('_');
+            if (nameParts.Count() > 1)
             {
-                int b = Convert.ToInt32(Name[1].Replace("w", ""));
-                rb_center.Text = b + "w";
-                rb_left.Text = (b-10).ToString() + "w";
-                rb_right .Text= (b + 10).ToString()+"w";
-                label31.Text = "This audio speed is " + b + " w/m, you can play it in 3 different speed.";
+                int baseSpeed = Convert.ToInt32(nameParts[1].Replace("w", ""));
+                rb_center.Text = baseSpeed + "w";
+                rb_left.Text = (baseSpeed-10).ToString() + "w";
+                rb_right .Text= (baseSpeed + 10).ToString()+"w";
+                label31.Text = "This audio speed is " + baseSpeed + " w/m, you can play it in 3 different speed.";
                 groupBox8.Enabled = true;
             }
             else
@@ -306,16 +306,16 @@ namespace Typing_Master
                                 // speed, so a base of 80w played at 90w gives 90 / 80 = 1.125, and
                                 // the default centre choice gives 1. It relies on showSpeed having
                                 // written the base speed into rb_center.
-                                double newTime = (Convert.ToDouble(speedlevel.Replace("w", "")) / Convert.ToDouble(rb_center.Text.Replace("w", "")));
+                                double playbackRate = (Convert.ToDouble(speedlevel.Replace("w", "")) / Convert.ToDouble(rb_center.Text.Replace("w", "")));
                                 // This mode ignores the selected speed and always passes 10.
                                 if(this.BroseButton==1)
                                 {
-                                    newTime = 10;
+                                    playbackRate = 10;
                                 }
                                 // listBox1.SelectedValue is null when nothing is selected, and the
                                 // ToString call then throws into the enclosing catch.
                                 MostExams frm = new MostExams(GPL.ForLDC(this.Content.Trim(' ').TrimEnd()).Trim(' ').TrimEnd(),
-                                    Language, ExTime, GetFontName(), this.Activate, "Steno", 0, 0, 2, lbl_AudioLoc.Text, listBox1.SelectedValue.ToString(), newTime, checkBox1.Checked.ToString());
+                                    Language, ExTime, GetFontName(), this.Activate, "Steno", 0, 0, 2, lbl_AudioLoc.Text, listBox1.SelectedValue.ToString(), playbackRate, checkBox1.Checked.ToString());
                                 frm.ShowDialog();
                             }
                             else

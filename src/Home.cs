@@ -68,7 +68,7 @@ namespace Typing_Master
         private RadioButton rb_E_para;
         private RadioButton rb_E_ler;
         private Button button1;
-        private Label lbl_lbl;
+        private Label lbl_quote;
         private RadioButton rb_oldE;
         private RadioButton rb_sscLdc;
         private RadioButton rb_DdcPa;
@@ -242,11 +242,11 @@ namespace Typing_Master
         private int ErrCount;
         private int AfterLoad;
         private int RdCount;
-        private int xx;
+        private int _netMsgCount;
         private int BroseButton;
         private int count;
         private int DeA;
-        private int _Ccount;
+        private int _skippedFileCount;
         private int _msg_count;
 
         protected override void Dispose(bool disposing)

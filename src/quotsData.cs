@@ -9,7 +9,7 @@ namespace Typing_Master
         /// affecting later calls. The order is fixed and there are always 31 entries, so valid
         /// indexes run from 0 to 30 and the list is never empty.
         /// </summary>
-        public List<string> QD()
+        public List<string> GetQuotes()
         {
             var ls = new List<string>();
             {

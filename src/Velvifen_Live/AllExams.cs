@@ -163,9 +163,9 @@ namespace Typing_Master.Velvifen_Live
                 }
                 catch (Exception)
                 {
-                    if (xx == 0)
+                    if (_netMsgCount == 0)
                     {
-                        xx++;
+                        _netMsgCount++;
                         MessageBox.Show("Check You Internet Connection.");
                     }
 
@@ -178,7 +178,7 @@ namespace Typing_Master.Velvifen_Live
                 return true;
             }
         }
-        int ErrC = 0, xx =0;
+        int ErrC = 0, _netMsgCount =0;
         private void AllExams_Load(object sender, EventArgs e)
         {
             this.Text = "Velvifen Typing Software: V:" + Typing_Master.Properties.Settings.Default.Version;

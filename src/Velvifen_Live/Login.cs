@@ -17,7 +17,7 @@ namespace Typing_Master.Velvifen_Live
         private int _Activate;
         private int _method;
         private int _FromDownloadDictation;
-        private int xx;
+        private int _netMsgCount;
         private int eex;
         private int count;
         private int errc;
@@ -302,9 +302,9 @@ namespace Typing_Master.Velvifen_Live
                 }
                 catch (Exception)
                 {
-                    if (xx == 0)
+                    if (_netMsgCount == 0)
                     {
-                        xx++;
+                        _netMsgCount++;
                         MessageBox.Show("Check You Internet Connection.");
                         return false;
                     }

@@ -258,10 +258,7 @@ namespace Typing_Master
 
         public static string ForStenoEnglish(string In)
         {
-
-            In = StenoEnglishWords(In);
-
-            return In;
+            return StenoEnglishWords(In);
         }
 
         public static string StenoEnglishWords(string In)

@@ -105,7 +105,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.Yellow);
+                        Find(txt_input, c, Color.Yellow);
                     }
                 }
                 // Lists are painted in a fixed order: the yellow groups, then light blue, light
@@ -117,7 +117,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.Yellow);
+                        Find(txt_input, c, Color.Yellow);
                     }
                 }
                 foreach (var c in UpViramRule())
@@ -126,7 +126,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.Yellow);
+                        Find(txt_input, c, Color.Yellow);
                     }
                 }
                 foreach (var c in NicheBindiRule())
@@ -135,7 +135,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.Yellow);
+                        Find(txt_input, c, Color.Yellow);
                     }
                 }
                 foreach (var c in HeParBindiRule())
@@ -144,7 +144,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.Yellow);
+                        Find(txt_input, c, Color.Yellow);
                     }
                 }
                 foreach (var c in EkMatraWalaOrRule())
@@ -153,7 +153,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.Yellow);
+                        Find(txt_input, c, Color.Yellow);
                     }
                 }
                 foreach (var c in AadhaN_kiJaghaBinadiRule())
@@ -162,7 +162,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.Yellow);
+                        Find(txt_input, c, Color.Yellow);
                     }
                 }
                 foreach (var c in Ru_Wale_Galt_Words())
@@ -171,7 +171,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.Yellow);
+                        Find(txt_input, c, Color.Yellow);
                     }
                 }
                 foreach (var c in SpaceNhiAata())
@@ -180,7 +180,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.Yellow);
+                        Find(txt_input, c, Color.Yellow);
                     }
                 }
 
@@ -191,7 +191,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.LightBlue);
+                        Find(txt_input, c, Color.LightBlue);
                     }
                 }
                 foreach (var c in SomeWrongWords2())
@@ -200,7 +200,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.LightGreen);
+                        Find(txt_input, c, Color.LightGreen);
                     }
                 }
                 foreach (var c in ExtraImportantChar())
@@ -209,7 +209,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.Red);
+                        Find(txt_input, c, Color.Red);
                     }
                 }
                 foreach (var c in RaghavPrakash())
@@ -218,7 +218,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.Blue);
+                        Find(txt_input, c, Color.Blue);
                     }
                 }
 
@@ -228,7 +228,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.Yellow);
+                        Find(txt_input, c, Color.Yellow);
                     }
                 }
 
@@ -270,7 +270,7 @@ namespace Typing_Master
                     {
                         count++;
                         SuspectWords += c + "  ";
-                        Find(txt_input, c.ToString(), Color.Yellow);
+                        Find(txt_input, c, Color.Yellow);
                     }
                 }
 
@@ -281,7 +281,7 @@ namespace Typing_Master
             // for the speed calculation in button17_Click.
             var words = txt_input.Text.Split(new char[] { ' ', '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries);
             label1.Text = words.Length.ToString();
-            richTextBox1.Text = SuspectWords.ToString();
+            richTextBox1.Text = SuspectWords;
 
             #region AvgWordLength
             {
@@ -801,7 +801,7 @@ namespace Typing_Master
             // The current text and each file must be at least 20 characters long, or Substring
             // throws. Matching uses the first 20 characters only, so every file that begins the
             // same way is reported in turn.
-            string fd = txt_input.Text.Substring(0, 20);
+            string passageStart = txt_input.Text.Substring(0, 20);
             if (rb_typing.Checked && rb_hindi.Checked)
             {
                 foreach (var item in HindiWithoutAlt)
@@ -811,7 +811,7 @@ namespace Typing_Master
                     // Passages are read and saved with Encoding.Default throughout. Changing the
                     // encoding in only one place would change the bytes written back.
                     string otherFile = File.ReadAllText(openFile, Encoding.Default).Substring(0, 20);
-                    if (otherFile == fd)
+                    if (otherFile == passageStart)
                     {
                         MessageBox.Show(item);
 
@@ -831,7 +831,7 @@ namespace Typing_Master
                 {
                     string openFile = Path.GetDirectoryName(Application.ExecutablePath) + @"\Paragraphs\English\Paragraphs\" + item;
                     string otherFile = File.ReadAllText(openFile, Encoding.Default).Substring(0, 20);
-                    if (otherFile == fd)
+                    if (otherFile == passageStart)
                     {
                         MessageBox.Show(item);
 
@@ -849,7 +849,7 @@ namespace Typing_Master
                 {
                     string openFile = @"D:\Velvifen Online Ex\Hindi\" + item;
                     string otherFile = File.ReadAllText(openFile, Encoding.Default).Substring(0, 20);
-                    if (otherFile == fd)
+                    if (otherFile == passageStart)
                     {
                         MessageBox.Show(item);
 
@@ -867,7 +867,7 @@ namespace Typing_Master
                 {
                     string openFile = @"D:\Velvifen Online Ex\English\" + item;
                     string otherFile = File.ReadAllText(openFile, Encoding.Default).Substring(0, 20);
-                    if (otherFile == fd)
+                    if (otherFile == passageStart)
                     {
                         MessageBox.Show(item);
 
@@ -1017,20 +1017,20 @@ namespace Typing_Master
         {
             // Takes the first 30 characters, so shorter text throws. The current file matches
             // itself, so label5 always lists at least its own name, in the form ", a.txt, b.txt".
-            string fd = txt_input.Text.Substring(0, 30);
+            string passageStart = txt_input.Text.Substring(0, 30);
             if (rb_typing.Checked && rb_english.Checked)
             {
-                string fd_list = "";
+                string matchingFiles = "";
                 foreach (var item in EnglishPara)
                 {
                     string openFile = Path.GetDirectoryName(Application.ExecutablePath) + @"\Paragraphs\English\Paragraphs\" + item;
                     string otherFile = File.ReadAllText(openFile, Encoding.Default).Substring(0, 30);
-                    if (otherFile == fd)
+                    if (otherFile == passageStart)
                     {
-                        fd_list = fd_list + ", " + item;
+                        matchingFiles = matchingFiles + ", " + item;
                     }
                 }
-                label5.Text = fd_list;
+                label5.Text = matchingFiles;
             }
         }
         private void button8_Click(object sender, EventArgs e)
@@ -1345,20 +1345,19 @@ namespace Typing_Master
             // label1 is numeric only after the scan in button1_Click has run. Before that it holds
             // its designer text, and Int32.Parse throws. txt_time must start with an integer for
             // Convert.ToInt32 below.
-            double wc = Int32.Parse(label1.Text);
-            int a = Convert.ToInt32(txt_time.Text.Split('.')[0]);
-            int time;
+            double wordCount = Int32.Parse(label1.Text);
+            int minutes = Convert.ToInt32(txt_time.Text.Split('.')[0]);
+            int seconds;
             if (txt_time.Text.Split('.').Length <= 1)
-                time = 0;
+                seconds = 0;
             else
-                time = Convert.ToInt32(txt_time.Text.Split('.')[1]);
-            int b = time;
+                seconds = Convert.ToInt32(txt_time.Text.Split('.')[1]);
             // txt_time is read as minutes.seconds. "5.30" gives (5*60+30)/60 = 5.5 minutes, so 300
             // words show as 54.55. The part after the dot is whole seconds, so "5.3" means 5 min 3
-            // s, which is 5.05 minutes. A time of "0" makes c zero, and double division then
-            // yields infinity or NaN instead of throwing.
-            double c = (Convert.ToDouble((a * 60) + b) / 60);
-            lbl_speed.Text = (wc / c).ToString("00.00");
+            // s, which is 5.05 minutes. A time of "0" makes totalMinutes zero, and double division
+            // then yields infinity or NaN instead of throwing.
+            double totalMinutes = (Convert.ToDouble((minutes * 60) + seconds) / 60);
+            lbl_speed.Text = (wordCount / totalMinutes).ToString("00.00");
 
         }
 

@@ -7,21 +7,21 @@ namespace Typing_Master
         public string GetStringIntoLines(string con)
         {
             string StrFinal=string.Empty ;
-            System.Text.RegularExpressions.RegexOptions options = ((System.Text.RegularExpressions.RegexOptions)(System.Text.RegularExpressions.RegexOptions.None));
+            System.Text.RegularExpressions.RegexOptions options = System.Text.RegularExpressions.RegexOptions.None;
             System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"[ ]{2,}", options);
             con = reg.Replace((con.Trim()), " ");
             // Tabs separate words as spaces do; carriage returns are deleted.
             con = System.Text.RegularExpressions.Regex.Replace(con, @"\r","").Replace("\t", " ");
             con = System.Text.RegularExpressions.Regex.Replace(con, @"\n"," ");
 
-            string[] arrcon = con.Split(' ');
+            string[] words = con.Split(' ');
             int kept = -1;
             
-            for (int i = 0; i < arrcon.Length; i++)
+            for (int i = 0; i < words.Length; i++)
 			{
-                if ((!(arrcon[i]==" "))&&(!(arrcon[i]==""))&&(!(arrcon[i]==string.Empty))&&(arrcon[i]!=null))
+                if ((!(words[i]==" "))&&(!(words[i]==""))&&(!(words[i]==string.Empty))&&(words[i]!=null))
 			    {
-                    StrFinal = StrFinal + arrcon[i] + " ";
+                    StrFinal = StrFinal + words[i] + " ";
                     // The break goes by the words kept, so lines break after words 14, 28, and so
                     // on, counted from 0: 15 words first, then 14 each.
                     kept++;
@@ -36,13 +36,13 @@ namespace Typing_Master
         }
         public string ForLDC(string str)
         {
-            System.Text.RegularExpressions.RegexOptions options = ((System.Text.RegularExpressions.RegexOptions)(System.Text.RegularExpressions.RegexOptions.None));
+            System.Text.RegularExpressions.RegexOptions options = System.Text.RegularExpressions.RegexOptions.None;
             System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"[ ]{2,}", options);
             str = reg.Replace((str.Trim(' ')).TrimEnd(), " ");
            
           string strFinal=string.Empty ;
-          string[] arrstr = str.Split('\n');
-          foreach (var item in arrstr)
+          string[] lines = str.Split('\n');
+          foreach (var item in lines)
           {
               if ((!(item == " ")) && (!(item == "")) && (!(item == string.Empty)) && (item != null))
               {

@@ -21,13 +21,13 @@ namespace Typing_Master
                 {
                     try
                     {
-                        string CULTURE_NAME = "";                        
+                        string cultureName = "";                        
                         // The loop never breaks, so when several installed layouts match, the last
                         // match in the list stays current.
                         foreach (InputLanguage lang in InputLanguage.InstalledInputLanguages)
                         {                            
-                            CULTURE_NAME = lang.Culture.EnglishName.ToString();
-                            if (CULTURE_NAME.StartsWith("Hindi"))
+                            cultureName = lang.Culture.EnglishName;
+                            if (cultureName.StartsWith("Hindi"))
                             {                                
                                 // Any MangalDefault other than "Inscript" picks a Hindi layout
                                 // whose name contains "US".
@@ -56,12 +56,12 @@ namespace Typing_Master
                 {
                     try
                     {
-                        string CULTURE_NAME = ""; 
+                        string cultureName = ""; 
                         foreach (InputLanguage lang in InputLanguage.InstalledInputLanguages)
                         {
-                            CULTURE_NAME = lang.Culture.EnglishName.ToString();
+                            cultureName = lang.Culture.EnglishName;
                             // The first culture whose English name contains this text is selected.
-                            if (CULTURE_NAME.Contains("United States"))
+                            if (cultureName.Contains("United States"))
                             {
                                 InputLanguage.CurrentInputLanguage = lang;
                                 break;

@@ -17,33 +17,33 @@ namespace Typing_Master
             // The executable's folder is used, not the working directory, which can differ.
             string dir = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
             string fileName = dir + @"\KrutiDev010.ttf";
-            PrivateFontCollection pfr1 = new PrivateFontCollection();
-            pfr1.AddFontFile(fileName);
-            return pfr1;
+            PrivateFontCollection fonts = new PrivateFontCollection();
+            fonts.AddFontFile(fileName);
+            return fonts;
         }
         public static PrivateFontCollection Dev()
         {
             string dir = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
             string fileName = dir + @"\DevLys 010.ttf";
-            PrivateFontCollection pfr1 = new PrivateFontCollection();
-            pfr1.AddFontFile(fileName);
-            return pfr1;
+            PrivateFontCollection fonts = new PrivateFontCollection();
+            fonts.AddFontFile(fileName);
+            return fonts;
         }
         public static PrivateFontCollection English()
         {
             string dir = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
             string fileName = dir + @"\Calibri.ttf";
-            PrivateFontCollection pfr1 = new PrivateFontCollection();
-            pfr1.AddFontFile(fileName);
-            return pfr1;
+            PrivateFontCollection fonts = new PrivateFontCollection();
+            fonts.AddFontFile(fileName);
+            return fonts;
         }
         public static PrivateFontCollection Mangal()
         {
             string dir = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
             string fileName = dir + @"\mangal.ttf";
-            PrivateFontCollection pfr1 = new PrivateFontCollection();
-            pfr1.AddFontFile(fileName);
-            return pfr1;
+            PrivateFontCollection fonts = new PrivateFontCollection();
+            fonts.AddFontFile(fileName);
+            return fonts;
         }
 
         /// <summary>

@@ -29,33 +29,33 @@ namespace Typing_Master
             e.Handled = true;
             try
             {
-                string newLetter = "";
+                string tail = "";
                 if(textBox1.Text.Length<4)
                 {
-                    newLetter = textBox1.Text;
+                    tail = textBox1.Text;
                 }else
                 {
                     // Only the last 4 characters are inspected. ChangeMatra and the भ branch write
                     // back exactly this window, so they rely on it being the tail.
-                    newLetter = textBox1.Text.Substring(textBox1.Text.Length - 4, 4);
+                    tail = textBox1.Text.Substring(textBox1.Text.Length - 4, 4);
                 }
                 //It is to change PEHLI matraa
-                if (newLetter.Contains("ि\u200D")||newLetter.Contains("ि"))
+                if (tail.Contains("ि\u200D")||tail.Contains("ि"))
                 {
-                    ChangeMatra(newLetter);
+                    ChangeMatra(tail);
                 }
 
                 // It is to change BAD ki matraa
-                if (newLetter.Contains("े")||newLetter.Contains("ै"))
+                if (tail.Contains("े")||tail.Contains("ै"))
                 {
                     // Joins ा with a following े or ै typed as separate keys into the single sign.
                     // This applies across the whole text, not just the tail.
                     textBox1.Text = textBox1.Text.Replace("ाै", "ौ");
                     textBox1.Text = textBox1.Text.Replace("ाे", "ो");
                 }
-                if(newLetter.Contains("ा")||newLetter.Contains("ा"))
+                if(tail.Contains("ा")||tail.Contains("ा"))
                 {
-                    ChangeAAkiMatra(newLetter);
+                    ChangeAAkiMatra(tail);
                 }
             }
             catch
@@ -194,10 +194,10 @@ namespace Typing_Master
             if(x.Contains("क"))
             {
                 x = x.Replace("ि\u200Dक", "कि");
-                char a = x[x.Length - 1];
+                char last = x[x.Length - 1];
                 // 8205 is the code of U+200D. Whether the tail ends in that joiner decides which
                 // way the consonant, sign and joiner are swapped.
-                if (((int)a).ToString() == "8205")
+                if (((int)last).ToString() == "8205")
                 {
                     x = x.Replace("कि\u200D", "क\u200Dि");
                 }
@@ -210,8 +210,8 @@ namespace Typing_Master
             if (x.Contains("स"))
             {
                 x = x.Replace("ि\u200Dस", "सि");
-                char a = x[x.Length - 1];
-                if (((int)a).ToString() == "8205")
+                char last = x[x.Length - 1];
+                if (((int)last).ToString() == "8205")
                 {
                     x = x.Replace("स\u200Dि\u200D", "स\u200Dि");
                 }
@@ -224,8 +224,8 @@ namespace Typing_Master
             if (x.Contains("र"))
             {
                 x = x.Replace("ि\u200Dर", "रि");
-                char a = x[x.Length - 1];
-                if (((int)a).ToString() == "8205")
+                char last = x[x.Length - 1];
+                if (((int)last).ToString() == "8205")
                 {
                     x = x.Replace("रि\u200D", "र\u200Dि");
 
@@ -239,8 +239,8 @@ namespace Typing_Master
             if (x.Contains("ह"))
             {
                 x = x.Replace("ि\u200Dह", "हि");
-                char a = x[x.Length - 1];
-                if (((int)a).ToString() == "8205")
+                char last = x[x.Length - 1];
+                if (((int)last).ToString() == "8205")
                 {
                     x = x.Replace("हि\u200D", "ह\u200Dि");
                 }
@@ -253,8 +253,8 @@ namespace Typing_Master
             if (x.Contains("ळ"))
             {
                 x = x.Replace("ि\u200Dळ", "ळि");
-                char a = x[x.Length - 1];
-                if (((int)a).ToString() == "8205")
+                char last = x[x.Length - 1];
+                if (((int)last).ToString() == "8205")
                 {
                     x = x.Replace("ळि\u200D", "ळ\u200Dि");
                 }
@@ -273,8 +273,8 @@ namespace Typing_Master
             if (x.Contains("य"))
             {
                 x = x.Replace("ि\u200Dय", "यि");
-                char a = x[x.Length - 1];
-                if (((int)a).ToString() == "8205")
+                char last = x[x.Length - 1];
+                if (((int)last).ToString() == "8205")
                 {
                     x = x.Replace("यि\u200D", "य\u200Dि");
                 }
@@ -289,8 +289,8 @@ namespace Typing_Master
             if (x.Contains("म"))
             {
                 x = x.Replace("ि\u200Dम", "मि");
-                char a = x[x.Length - 1];
-                if (((int)a).ToString() == "8205")
+                char last = x[x.Length - 1];
+                if (((int)last).ToString() == "8205")
                 {
                     x = x.Replace("मि\u200D", "म\u200Dि");
                 }
@@ -303,8 +303,8 @@ namespace Typing_Master
             if (x.Contains("त"))
             {
                 x = x.Replace("ि\u200Dत", "ति");
-                char a = x[x.Length - 1];
-                if (((int)a).ToString() == "8205")
+                char last = x[x.Length - 1];
+                if (((int)last).ToString() == "8205")
                 {
                     x = x.Replace("ति\u200D", "त\u200Dि");
                 }
@@ -317,8 +317,8 @@ namespace Typing_Master
             if (x.Contains("ज"))
             {
                 x = x.Replace("ि\u200Dज", "जि");
-                char a = x[x.Length - 1];
-                if (((int)a).ToString() == "8205")
+                char last = x[x.Length - 1];
+                if (((int)last).ToString() == "8205")
                 {
                     x = x.Replace("जि\u200D", "ज\u200Dि");
                 }
@@ -332,8 +332,8 @@ namespace Typing_Master
             if (x.Contains("ल"))
             {
                 x = x.Replace("ि\u200Dल", "लि");
-                char a = x[x.Length - 1];
-                if (((int)a).ToString() == "8205")
+                char last = x[x.Length - 1];
+                if (((int)last).ToString() == "8205")
                 {
                     x = x.Replace("लि\u200D", "ल\u200Dि");
                 }
@@ -347,8 +347,8 @@ namespace Typing_Master
             if (x.Contains("न"))
             {
                 x = x.Replace("ि\u200Dन", "नि");
-                char a = x[x.Length - 1];
-                if (((int)a).ToString() == "8205")
+                char last = x[x.Length - 1];
+                if (((int)last).ToString() == "8205")
                 {
                     x = x.Replace("नि\u200D", "न\u200Dि");
                 }
@@ -372,7 +372,6 @@ namespace Typing_Master
 
         private string KrutitoUnicode(String strInput)
         {
-            String htmlFileName = AppDomain.CurrentDomain.BaseDirectory + "conv.htm";
             // The page must provide inputs with the ids legacy_text, converttounicode and
             // unicode_text. If no unicode_text input is found, the method returns an empty string.
             // Navigation is asynchronous, so the page is read only once it has loaded.
@@ -380,8 +379,8 @@ namespace Typing_Master
             while (webBrowser1.ReadyState != WebBrowserReadyState.Complete)
                 Application.DoEvents();
             String txt = "";
-            HtmlElementCollection Hec = webBrowser1.Document.GetElementsByTagName("input");            
-            foreach (HtmlElement item in Hec)
+            HtmlElementCollection inputs = webBrowser1.Document.GetElementsByTagName("input");            
+            foreach (HtmlElement item in inputs)
             {              
                 if (item.GetAttribute("id").ToString() == "legacy_text")
                 {
@@ -390,9 +389,9 @@ namespace Typing_Master
 
             }
 
-            Hec = webBrowser1.Document.GetElementsByTagName("input");
+            inputs = webBrowser1.Document.GetElementsByTagName("input");
 
-            foreach (HtmlElement item in Hec)
+            foreach (HtmlElement item in inputs)
             {
                 if (item.GetAttribute("id").Equals("converttounicode"))
                 {
@@ -400,8 +399,8 @@ namespace Typing_Master
                 }
             }
 
-            Hec = webBrowser1.Document.GetElementsByTagName("input");
-            foreach (HtmlElement item in Hec)
+            inputs = webBrowser1.Document.GetElementsByTagName("input");
+            foreach (HtmlElement item in inputs)
             {
                 if (item.GetAttribute("id").ToString() == "unicode_text")
                 {

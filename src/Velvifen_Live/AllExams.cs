@@ -125,8 +125,7 @@ namespace Typing_Master.Velvifen_Live
         }
         public bool CheckNet()
         {
-            string Con = Typing_Master.Properties.Settings.Default.CheckInternetMethod;
-            int checkMethod = Convert.ToInt32(Con);
+            int checkMethod = Convert.ToInt32(Typing_Master.Properties.Settings.Default.CheckInternetMethod);
             if (checkMethod == 1)
             {
                 //check on the basis of system
@@ -233,7 +232,6 @@ namespace Typing_Master.Velvifen_Live
             panel_loading.Location = new System.Drawing.Point(w, h);
 
             #endregion
-            string filePath = AppDomain.CurrentDomain.BaseDirectory + "conv.htm";
             webBrowser1.Navigate(AppDomain.CurrentDomain.BaseDirectory + "conv.htm");
             if (CheckNet())
             {
@@ -490,9 +488,8 @@ namespace Typing_Master.Velvifen_Live
             con0.Close();
 
 
-            TimeZoneInfo cstZone = TimeZoneInfo.FindSystemTimeZoneById("India Standard Time");
-            DateTime cstTime = TimeZoneInfo.ConvertTimeFromUtc(d, cstZone);
-            return cstTime;
+            TimeZoneInfo istZone = TimeZoneInfo.FindSystemTimeZoneById("India Standard Time");
+            return TimeZoneInfo.ConvertTimeFromUtc(d, istZone);
         }
 
         int ErrorCount = 0;
@@ -905,8 +902,7 @@ namespace Typing_Master.Velvifen_Live
                         DateTime s2 = DateTime.Parse(rdr["EndTime"].ToString());
                         endResult = TimeSpan.Compare(s2.TimeOfDay, d.TimeOfDay);
                         DateTime da = Convert.ToDateTime(label1.Text).Date;
-                        DateTime timeKey = d;
-                        int dateComp = DateTime.Compare(timeKey.Date, da.Date);
+                        int dateComp = DateTime.Compare(d.Date, da.Date);
 
                         if (startResult <= 0 && endResult >= 0 && dateComp == 0)
                         {
@@ -1164,13 +1160,13 @@ namespace Typing_Master.Velvifen_Live
                     // Creating FileInfo object 
                     FileInfo fi_Audio = new FileInfo(Path + ".mp3");
                     // Retrieving file size of audio file  
-                    long Audio = fi_Audio.Length;
+                    long audioSize = fi_Audio.Length;
 
                     FileInfo fi_Text = new FileInfo(Path + ".txt");
                     // Retrieving file size of text file  
-                    long Text = fi_Text.Length;
+                    long textSize = fi_Text.Length;
 
-                    if (Audio > 10 && Text > 10)
+                    if (audioSize > 10 && textSize > 10)
                     {
                         return 1;
                     }
@@ -1312,12 +1308,12 @@ namespace Typing_Master.Velvifen_Live
                 }
                 else
                 {
-                    if (co == 0)
+                    if (fontMsgCount == 0)
                     {
                         MessageBox.Show("Please Download any hindi font like KrutiDev010, DevLys010 from Velvifen Website.");
                         FontInstall fo = new FontInstall();
                         fo.ShowDialog();
-                        co++;
+                        fontMsgCount++;
                     }
                     
                     return "";
@@ -1435,9 +1431,8 @@ namespace Typing_Master.Velvifen_Live
                 {
                     ConT = ConT.Substring(0, size);
                     string[] Ar = ConT.Split(' ');
-                    int Word = Words;
                     string RetVal = string.Empty;
-                    for (int i = 0, ext = 0; i < Word + ext; ++i)
+                    for (int i = 0, ext = 0; i < Words + ext; ++i)
                     {
                         if (i < Ar.Length)
                         {
@@ -1639,11 +1634,11 @@ namespace Typing_Master.Velvifen_Live
                 timer3.Start();
             }
         }
-        int btnClick;
-        public void DateChangeLoad(int btnClic)
+        int dayOffset;
+        public void DateChangeLoad(int dayOffset)
         {
             DateTime dtt = TodaysDate();
-            DateTime date2 = dtt.AddDays(btnClick);
+            DateTime date2 = dtt.AddDays(dayOffset);
             if (dtt.Date == date2.Date)
             {
                 btn_right.Enabled = false;
@@ -1680,8 +1675,8 @@ namespace Typing_Master.Velvifen_Live
         {
             if (CheckNet())
             {
-                btnClick--;
-                DateChangeLoad(btnClick);
+                dayOffset--;
+                DateChangeLoad(dayOffset);
             }
             panel_loading.Visible = false;
             timer2.Stop();
@@ -1691,8 +1686,8 @@ namespace Typing_Master.Velvifen_Live
         {
             if (CheckNet())
             {
-                btnClick++;
-                DateChangeLoad(btnClick);
+                dayOffset++;
+                DateChangeLoad(dayOffset);
             }
             timer3.Stop();
             panel_loading.Visible = false;
@@ -1808,14 +1803,14 @@ namespace Typing_Master.Velvifen_Live
                 SqlCommand cmmd = new SqlCommand(qury, con);
                 cmmd.Parameters.AddWithValue("@Exam", _examName);
                 con.Open();
-                string count = (string)cmmd.ExecuteScalar();
+                string message = (string)cmmd.ExecuteScalar();
                 con.Close();
 
-                if (count.Length > 2)
+                if (message.Length > 2)
                 {
                     panel2.Visible = true;
                     lbl_msg.Visible = true;
-                    lbl_msg.Text = count;
+                    lbl_msg.Text = message;
                 }
                 else
                 {
@@ -1848,9 +1843,9 @@ namespace Typing_Master.Velvifen_Live
                             SqlDataReader rdr = comm.ExecuteReader();
                             if (rdr.Read())
                             {
-                                string path = rdr["ExName"].ToString().Split('_')[1].Replace("w", "");
+                                string speed = rdr["ExName"].ToString().Split('_')[1].Replace("w", "");
 
-                                row.Cells["Speed"].Value = path + " wpm";
+                                row.Cells["Speed"].Value = speed + " wpm";
                             }
                             con.Close();
 
@@ -2013,7 +2008,6 @@ namespace Typing_Master.Velvifen_Live
                 {
                     if (countKruti < 3)
                     {
-                        string filePath = AppDomain.CurrentDomain.BaseDirectory + "conv.htm";
                         webBrowser1.Navigate(AppDomain.CurrentDomain.BaseDirectory + "conv.htm");
                         // Navigation is asynchronous: the retry reads the page once it has loaded.
                         while (webBrowser1.ReadyState != WebBrowserReadyState.Complete)
@@ -2036,6 +2030,6 @@ namespace Typing_Master.Velvifen_Live
         int _id = 0;
         DateTime _Today;
         int _down = 0;
-        int co = 0;
+        int fontMsgCount = 0;
     }
 }

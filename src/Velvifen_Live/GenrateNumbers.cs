@@ -86,22 +86,22 @@ namespace Typing_Master.Velvifen_Live
         {
             int TW = Convert.ToInt32(txt_typedWords.Text); double acc = Convert.ToDouble(txt_Accuracy.Text);
 
-            double TY = (TW * acc) / 100; // TypedWord
+            double RW = (TW * acc) / 100;
 
             int TWS = Convert.ToInt32(txt_totalWords.Text);
 
-            double RM = Convert.ToDouble(25) / Convert.ToDouble(TWS);
+            double RightWordMarks = Convert.ToDouble(25) / Convert.ToDouble(TWS);
 
-            txt_RightWords.Text = TY.ToString();
+            txt_RightWords.Text = RW.ToString();
 
             int time = Convert.ToInt32(txt_Time.Text);
             if (lbl_ExamType.Text == "Steno" || lbl_ExamType.Text == "RVUNL")
             {
-                txt_Marks.Text = ((RM) * TY).ToString("00.00");
+                txt_Marks.Text = ((RightWordMarks) * RW).ToString("00.00");
             }
             else
             {
-                int TW5 = Convert.ToInt32(TY) * 5;
+                int TW5 = Convert.ToInt32(RW) * 5;
 
                 decimal kDpm = (Convert.ToDecimal(TW5) / time) * 60;
 
@@ -112,7 +112,7 @@ namespace Typing_Master.Velvifen_Live
                 txt_Marks.Text = rm.ToString("00.00");
             }
             txt_grossSpeed.Text = (Convert.ToDecimal(TW) / Convert.ToDecimal(time)).ToString("00.00");
-            txt_NetSpeed.Text = (Convert.ToDecimal(TY) / Convert.ToDecimal(time)).ToString("00.00");
+            txt_NetSpeed.Text = (Convert.ToDecimal(RW) / Convert.ToDecimal(time)).ToString("00.00");
 
 
 
@@ -127,16 +127,16 @@ namespace Typing_Master.Velvifen_Live
 
             int TWS = Convert.ToInt32(txt_totalWords.Text);
 
-            double RM = Convert.ToDouble(25) / Convert.ToDouble(TWS);
+            double RightWordMarks = Convert.ToDouble(25) / Convert.ToDouble(TWS);
 
             int time = Convert.ToInt32(txt_Time.Text);
             if (lbl_ExamType.Text == "Steno" || lbl_ExamType.Text == "RVUNL")
             {
-                txt_Marks.Text = ((RM) * RW).ToString("00.00");
+                txt_Marks.Text = ((RightWordMarks) * RW).ToString("00.00");
             }
             else
             {
-                int TW5 = Convert.ToInt32(RW) * 5;
+                int TW5 = RW * 5;
                 decimal kDpm = (Convert.ToDecimal(TW5) / time) * 60;
 
                 decimal rmDpm = (Convert.ToDecimal(20) / Convert.ToDecimal(8000)) * kDpm;
@@ -541,7 +541,7 @@ namespace Typing_Master.Velvifen_Live
             con.Close();
         }
 
-        public void GetWo()
+        public void GetExamWordsAndTime()
         {
             SqlConnection con = new SqlConnection(VelvifenContext.CS());
             string str = "select * from Exams where id = @Id ";
@@ -561,7 +561,7 @@ namespace Typing_Master.Velvifen_Live
 
         public void CountChar()
         {
-            GetWo();
+            GetExamWordsAndTime();
 
             if (Exam.Contains("SSC"))
             {
@@ -575,7 +575,7 @@ namespace Typing_Master.Velvifen_Live
                 if (rd.Read())
                 {
                     string Cont = rd["Content"].ToString();
-                    string Str0 = SetSizeForSsc(Cont, WordLen).ToString();
+                    string Str0 = SetSizeForSsc(Cont, WordLen);
 
 
                     Str0 = Str0.Replace("í", "Ì");
@@ -714,8 +714,7 @@ namespace Typing_Master.Velvifen_Live
             }
             con.Close();
             TimeZoneInfo INDIAN_ZONE = TimeZoneInfo.FindSystemTimeZoneById("India Standard Time");
-            DateTime indianTime = TimeZoneInfo.ConvertTimeFromUtc(date, INDIAN_ZONE);
-            return indianTime;
+            return TimeZoneInfo.ConvertTimeFromUtc(date, INDIAN_ZONE);
         }
 
         public void Delete()
@@ -878,7 +877,7 @@ namespace Typing_Master.Velvifen_Live
             }
             else
             {
-                int TW5 = Convert.ToInt32(TW) * 5;
+                int TW5 = TW * 5;
                 decimal kDpm = (Convert.ToDecimal(TW5) / time) * 60;
 
                 decimal rmDpm = (Convert.ToDecimal(20) / Convert.ToDecimal(8000)) * kDpm;

@@ -89,7 +89,7 @@ namespace Typing_Master.Velvifen_Live
             this.Net.HeaderText = "Net Speed";
             this.Net.Name = "Net";
             // 
-            // Rank
+            // Leaderboard
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 18F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -18,7 +18,7 @@ namespace Typing_Master.Velvifen_Live
         private int _method;
         private int _FromDownloadDictation;
         private int _netMsgCount;
-        private int eex;
+        private int _serverMsgCount;
         private int count;
         private int errc;
         private int _msgCount;
@@ -275,8 +275,8 @@ namespace Typing_Master.Velvifen_Live
 
         public Boolean CheckNet()
         {
-            int x = Convert.ToInt32(Typing_Master.Properties.Settings.Default.CheckInternetMethod);
-            if (x == 1)
+            int checkMethod = Convert.ToInt32(Typing_Master.Properties.Settings.Default.CheckInternetMethod);
+            if (checkMethod == 1)
             {
                 int Desc;
                 if (InternetGetConnectedState(out Desc, 0) == false)
@@ -288,7 +288,7 @@ namespace Typing_Master.Velvifen_Live
                 }
                 return InternetGetConnectedState(out Desc, 0);
             }
-            else if (x == 2)
+            else if (checkMethod == 2)
             {
                 try
                 {
@@ -395,12 +395,12 @@ namespace Typing_Master.Velvifen_Live
             }
             catch (Exception)
             {
-                if (CheckNet() == true && eex == 0)
+                if (CheckNet() == true && _serverMsgCount == 0)
                 {
                     timer1.Stop();
                     timer2.Stop(); timer3.Stop();
                     MessageBox.Show("Your Internet Speed is Slow or Server Down or Antivirus of your PC not allow this, Check these things or Disable your Antivirus and Try again.", "Login");
-                    eex++;
+                    _serverMsgCount++;
                 }
             }
         }
@@ -637,7 +637,7 @@ namespace Typing_Master.Velvifen_Live
                 if (CheckNet() == true)
                 {
                     ChechServerChange();
-                    eex = 0;
+                    _serverMsgCount = 0;
                     this.button1.Enabled = false;
                     this.button2.Enabled = false;
                     this.lbl_loading.Visible = true;
@@ -860,8 +860,8 @@ namespace Typing_Master.Velvifen_Live
             {
                 String conStr = VelvifenContext.CS();
                 SqlConnection cn = new SqlConnection(conStr);
-                string MK = "select * from ServerChange";
-                SqlCommand Exec_Cmd = new SqlCommand(MK, cn);
+                string qry = "select * from ServerChange";
+                SqlCommand Exec_Cmd = new SqlCommand(qry, cn);
                 cn.Open();
                 SqlDataReader Rd = Exec_Cmd.ExecuteReader();
                 if (Rd.Read())

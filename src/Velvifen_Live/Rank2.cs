@@ -102,7 +102,7 @@ namespace Typing_Master.Velvifen_Live
             this.Error.HeaderText = "Error %";
             this.Error.Name = "Error";
             // 
-            // Rank
+            // Rank2
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 18F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -17,16 +17,16 @@ namespace Typing_Master
         private System.Windows.Forms.Label label2;
 
         /// <summary>
-        /// ForSteno selects the exam. 0 is the DPH marks formula, 2 is RRB NTPC, 7 is KVS, 3 is
+        /// The rule selects the exam. 0 is the DPH marks formula, 2 is RRB NTPC, 7 is KVS, 3 is
         /// CHSL and 6 is the net-stroke check. 5 is word marks out of 25, and any other value is
         /// word marks out of 100. Branches 0, 2, 3, 6 and 7 divide by time, so time must not be
         /// zero or decimal division throws DivideByZeroException. Only an exact, case-sensitive
         /// "English" gets the English limits; any other Lang gets the lower ones.
         /// </summary>
-        public MarksCalculte(int time, decimal totalStrokes, decimal ErrorHits, decimal marks, int ForSteno, int TotalWordsInExam, int YouTyped, int CorrectWords, string Lang = "English")
+        public MarksCalculte(int time, decimal totalStrokes, decimal ErrorHits, decimal marks, int rule, int TotalWordsInExam, int YouTyped, int CorrectWords, string Lang = "English")
         {
             InitializeComponent();
-            if (ForSteno == 0)
+            if (rule == 0)
             {
                 decimal NetStroke = totalStrokes - ErrorHits;
                 
@@ -57,7 +57,7 @@ namespace Typing_Master
                     "(20 / 8000) x " + dph + " = " + marks.ToString("00.00") + " (out of 50)";
             }
 
-            else if (ForSteno == 2) // for RRB NTPC
+            else if (rule == 2) // for RRB NTPC
             {
                 // The designer titles refer to marks, so these branches retitle the form for a
                 // pass or fail result.
@@ -135,7 +135,7 @@ namespace Typing_Master
                 label1.Text = p1 + Environment.NewLine + p2 + Environment.NewLine + Environment.NewLine + p3;
             }
 
-            else if (ForSteno == 7) // for KVS
+            else if (rule == 7) // for KVS
             {
                 this.Text = "Result Calculation";
                 label7.Text = "How did it calculate your result?";
@@ -208,7 +208,7 @@ namespace Typing_Master
                 label1.Text = result1 + Environment.NewLine + result2 + Environment.NewLine + Environment.NewLine + result3;
             }
 
-            else if (ForSteno == 3) // for CHSL
+            else if (rule == 3) // for CHSL
             {
                 this.Text = "Result Calculation";
                 label7.Text = "How did it calculate your result?";
@@ -279,7 +279,7 @@ namespace Typing_Master
                 label1.Text = result1 + Environment.NewLine + result2 + Environment.NewLine + Environment.NewLine + result3;
             }
 
-            else if (ForSteno == 6) // for stenographer sirfiwala code
+            else if (rule == 6) // for stenographer sirfiwala code
             {
                 this.Text = "Result Calculation";
                 label7.Text = "How did it calculate your result?";
@@ -352,52 +352,52 @@ namespace Typing_Master
                     qualified2 = "Not-Qualified";
                 }
 
-                string GuToMe1 = "FOR SSC CHSL:";
-                string GuToMe2 = "You have given this test in " + Lang + " and in " + Lang + " for qualified in SSC CHSL you have to typed " + comparedTo + " Net Strokes, and you have typed " + yourResult + " Net Strokes, which is " + compareResult + " to " + comparedTo + " Strokes. ";
-                string GuToMe3 = "";
+                string result1 = "FOR SSC CHSL:";
+                string result2 = "You have given this test in " + Lang + " and in " + Lang + " for qualified in SSC CHSL you have to typed " + comparedTo + " Net Strokes, and you have typed " + yourResult + " Net Strokes, which is " + compareResult + " to " + comparedTo + " Strokes. ";
+                string result3 = "";
                 if (ErrorPercentage > 7)
                 {
                     if (qualified == "Not-Qualified")
                     {
-                        GuToMe3 = "Also error allows upto 7% and your error is greater than 7%.";
+                        result3 = "Also error allows upto 7% and your error is greater than 7%.";
                     }
                     else
                     {
-                        GuToMe3 = "But error allows upto 7% and your error is greater than 7%.";
+                        result3 = "But error allows upto 7% and your error is greater than 7%.";
                     }
                     qualified = "Not-Qualified";
                 }
-                string GuToMe4 = "So you are " + qualified + " in SSC CHSL.";
+                string result4 = "So you are " + qualified + " in SSC CHSL.";
 
-                string GuToMe5 = "FOR SSC CGL:";
-                string GuToMe6 = "For qualified in SSC CGL you have to typed " + comparedTo2 + " Net Strokes, and you have typed " + yourResult + " Net Strokes, which is " + compareResult2 + " to " + comparedTo2 + " Strokes. ";
-                string GuToMe7 = "";
+                string result5 = "FOR SSC CGL:";
+                string result6 = "For qualified in SSC CGL you have to typed " + comparedTo2 + " Net Strokes, and you have typed " + yourResult + " Net Strokes, which is " + compareResult2 + " to " + comparedTo2 + " Strokes. ";
+                string result7 = "";
                 // The CGL error allowance is 20%, and like the others it is strict, so exactly 20%
                 // passes.
                 if (ErrorPercentage > 20)
                 {
                     if (qualified2 == "Not-Qualified")
                     {
-                        GuToMe7 = "Also error allows upto 20% and your error is greater than 20%.";
+                        result7 = "Also error allows upto 20% and your error is greater than 20%.";
                     }
                     else
                     {
-                        GuToMe7 = "But error allows upto 20% and your error is greater than 20%.";
+                        result7 = "But error allows upto 20% and your error is greater than 20%.";
                     }
                     qualified2 = "Not-Qualified";
                 }
-                string GuToMe8 = "So you are " + qualified2 + " in SSC CGL.";
+                string result8 = "So you are " + qualified2 + " in SSC CGL.";
 
-                label1.Text = GuToMe1 + Environment.NewLine + GuToMe2 + Environment.NewLine + GuToMe3 + Environment.NewLine + GuToMe4 + Environment.NewLine
-                    + Environment.NewLine + GuToMe5 + Environment.NewLine + GuToMe6 + Environment.NewLine + GuToMe7 + Environment.NewLine + GuToMe8;
+                label1.Text = result1 + Environment.NewLine + result2 + Environment.NewLine + result3 + Environment.NewLine + result4 + Environment.NewLine
+                    + Environment.NewLine + result5 + Environment.NewLine + result6 + Environment.NewLine + result7 + Environment.NewLine + result8;
             }
 
-            else if (ForSteno == 5)
+            else if (rule == 5)
             {
                 // TotalWordsInExam must not be zero or the division throws. For example, 25 / 500
                 // gives 0.05 marks per right word, so 400 right words give 20. The marks printed
                 // are the passed-in value, not this product.
-                decimal OneWordWillBe = (decimal) 25 / Convert.ToDecimal(TotalWordsInExam);
+                decimal OneWordWillBe = 25 / Convert.ToDecimal(TotalWordsInExam);
                 // A candidate who typed no words gets 0% accuracy instead of a division by zero.
                 decimal accuracy = YouTyped == 0 ? 0 : (Convert.ToDecimal(CorrectWords) / Convert.ToDecimal(YouTyped)) * 100;
                 label1.Text = "The maximum marks is 25, and the Total words in exam is " + TotalWordsInExam + ", then " + Environment.NewLine + "marks for every Right Word = Maximum Marks / Total Words = 25 / "
@@ -411,7 +411,7 @@ namespace Typing_Master
             {
                 // Three decimals are shown here because per-word marks out of 100 are often
                 // fractional. For example, 100 / 300 = 0.333, so 240 right words give about 80.
-                decimal OneWordWillBe = Convert.ToDecimal(100) / Convert.ToDecimal(TotalWordsInExam);
+                decimal OneWordWillBe = 100 / Convert.ToDecimal(TotalWordsInExam);
                 decimal accuracy = YouTyped == 0 ? 0 : (Convert.ToDecimal(CorrectWords) / Convert.ToDecimal(YouTyped)) * 100;
                 label1.Text = "The maximum marks is 100, and the Total words in exam is " + TotalWordsInExam + ", then marks for every Right Word = Maximum Marks / Total Words = 100 / "
                     + TotalWordsInExam + " = " + OneWordWillBe.ToString("0.000") + "." + Environment.NewLine +
